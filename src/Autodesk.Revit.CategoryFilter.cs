@@ -1,0 +1,12 @@
+using Microsoft.VisualStudio.Tools.Applications.Runtime;
+
+namespace Autodesk.Revit
+{
+	/// <summary>
+	/// Empty proxy; it gets the logical operators from Filter.
+	/// </summary>
+	[HostType("RevitAPI, Autodesk.Revit.CategoryFilter")]
+	public abstract class CategoryFilter : Filter
+	{
+	}
+}

@@ -1,0 +1,21 @@
+namespace Autodesk.Revit.Elements
+{
+    using System.AddIn;
+    using System.CodeDom.Compiler;
+    using Microsoft.VisualStudio.Tools.Applications.Runtime;
+    using Autodesk.Revit;
+    using Autodesk.Revit.Enums;
+    using Autodesk.Revit.Elements.Enums;
+    using Autodesk.Revit.Geometry;
+    using Autodesk.Revit.Symbols;
+    using Autodesk.Revit.Structural.Enums;
+    using Autodesk.Revit.Structural;
+    
+    
+    /// <summary>
+    /// <para>This ViewDrafting class provides additional information about a drafting view.</para></summary>
+    [HostType("RevitAPI, Autodesk.Revit.Elements.ViewDrafting")]
+    public abstract class ViewDrafting : View
+    {
+    }
+}

@@ -1,0 +1,271 @@
+namespace Autodesk.Revit.Geometry {
+    using System;
+    using Autodesk.Revit.Enums;
+    
+    
+    [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute("RevitAPI, Autodesk.Revit.Geometry.XYZ")]
+    public abstract class XYZ : System.MarshalByRefObject {
+        
+        /// <summary>
+        /// One cache slot per forwarded member, filled on first use and kept for the life of the
+        /// AppDomain; a null slot means "not yet looked up".
+        /// </summary>
+        private static System.Reflection.MemberInfo __vstaCacheBasisZ4;
+        
+        private static System.Reflection.MemberInfo __vstaCacheBasisY5;
+        
+        private static System.Reflection.MemberInfo __vstaCacheBasisX6;
+        
+        private static System.Reflection.MemberInfo __vstaCacheZero7;
+        
+        private static System.Reflection.MemberInfo __vstaCacheop_Addition12;
+        
+        private static System.Reflection.MemberInfo __vstaCacheop_UnaryNegation13;
+        
+        private static System.Reflection.MemberInfo __vstaCacheop_Subtraction14;
+        
+        private static System.Reflection.MemberInfo __vstaCacheop_Multiply15;
+        
+        private static System.Reflection.MemberInfo __vstaCacheop_Multiply16;
+        
+        private static System.Reflection.MemberInfo __vstaCacheop_Division17;
+        
+        private static System.Reflection.MemberInfo __vstaCacheget_Basis30;
+        
+        /// <summary>
+        /// Host type resolved once and shared by every member below, whichever is called first.
+        /// </summary>
+        private static System.Type remoteType;
+        
+        /// <summary>
+        /// Get the basis vector [0,0,1]
+        /// </summary>
+        public static XYZ BasisZ {
+            get {
+                // Empty argument array because the static getter takes no index parameters.
+                object[] invokeAttr = new object[0];
+                // Lookup and caching are not locked, so two threads can both resolve the member;
+                // each writes an equal value, so the race only repeats work.
+                if ((__vstaCacheBasisZ4 == null)) {
+                    if ((remoteType == null)) {
+                        remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
+                    }
+                    // GetProperty with XYZ as return type and no index types picks the non-indexed
+                    // static property; the static flag matters because the target argument below
+                    // is null.
+                    __vstaCacheBasisZ4 = remoteType.GetProperty("BasisZ", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty)), null, typeof(Autodesk.Revit.Geometry.XYZ), new System.Type[0], null);
+                }
+                // A null target is required for a static property; the host's result comes back
+                // cast to this proxy type.
+                Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(__vstaCacheBasisZ4)).GetValue(null, invokeAttr)));
+                return returnValue;
+            }
+        }
+        
+        /// <summary>
+        /// Get the basis vector [0,1,0]
+        /// </summary>
+        public static XYZ BasisY {
+            get {
+                object[] invokeAttr = new object[0];
+                if ((__vstaCacheBasisY5 == null)) {
+                    if ((remoteType == null)) {
+                        remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
+                    }
+                    __vstaCacheBasisY5 = remoteType.GetProperty("BasisY", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty)), null, typeof(Autodesk.Revit.Geometry.XYZ), new System.Type[0], null);
+                }
+                Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(__vstaCacheBasisY5)).GetValue(null, invokeAttr)));
+                return returnValue;
+            }
+        }
+        
+        /// <summary>
+        /// Get the basis vector [1,0,0]
+        /// </summary>
+        public static XYZ BasisX {
+            get {
+                object[] invokeAttr = new object[0];
+                if ((__vstaCacheBasisX6 == null)) {
+                    if ((remoteType == null)) {
+                        remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
+                    }
+                    __vstaCacheBasisX6 = remoteType.GetProperty("BasisX", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty)), null, typeof(Autodesk.Revit.Geometry.XYZ), new System.Type[0], null);
+                }
+                Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(__vstaCacheBasisX6)).GetValue(null, invokeAttr)));
+                return returnValue;
+            }
+        }
+        
+        /// <summary>
+        /// Zero
+        /// </summary>
+        public static XYZ Zero {
+            // Zero takes the same lookup path as the basis vectors, resolving on first read and
+            // reusing the cache after that.
+            get {
+                object[] invokeAttr = new object[0];
+                if ((__vstaCacheZero7 == null)) {
+                    if ((remoteType == null)) {
+                        remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
+                    }
+                    __vstaCacheZero7 = remoteType.GetProperty("Zero", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty)), null, typeof(Autodesk.Revit.Geometry.XYZ), new System.Type[0], null);
+                }
+                Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(__vstaCacheZero7)).GetValue(null, invokeAttr)));
+                return returnValue;
+            }
+        }
+        
+        /// <summary>
+        /// Use the + operator to add two vectors
+        /// </summary>
+        public static XYZ op_Addition(XYZ left, XYZ right) {
+            // Arguments are boxed in parameter order, left then right, to match the type array
+            // used in the lookup.
+            object[] invokeAttr = new object[] {
+                    left,
+                    right};
+            if ((__vstaCacheop_Addition12 == null)) {
+                if ((remoteType == null)) {
+                    remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
+                }
+                // An exact parameter type list is needed so the overload lookup cannot bind to
+                // another op_Addition on the host type.
+                __vstaCacheop_Addition12 = remoteType.GetMethod("op_Addition", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                            typeof(Autodesk.Revit.Geometry.XYZ),
+                            typeof(Autodesk.Revit.Geometry.XYZ)}, null);
+            }
+            // Exceptions thrown by the host operator reach the caller wrapped in a
+            // TargetInvocationException.
+            Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Addition12)).Invoke(null, invokeAttr)));
+            return returnValue;
+        }
+        
+        /// <summary>
+        /// Negate each component of vector
+        /// </summary>
+        public static XYZ op_UnaryNegation(XYZ source) {
+            object[] invokeAttr = new object[] {
+                    source};
+            if ((__vstaCacheop_UnaryNegation13 == null)) {
+                if ((remoteType == null)) {
+                    remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
+                }
+                // The single-parameter signature keeps this lookup distinct from op_Subtraction,
+                // which has two parameters.
+                __vstaCacheop_UnaryNegation13 = remoteType.GetMethod("op_UnaryNegation", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                            typeof(Autodesk.Revit.Geometry.XYZ)}, null);
+            }
+            Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_UnaryNegation13)).Invoke(null, invokeAttr)));
+            return returnValue;
+        }
+        
+        /// <summary>
+        /// Use the - operator to find the difference between two vectors
+        /// </summary>
+        public static XYZ op_Subtraction(XYZ left, XYZ right) {
+            object[] invokeAttr = new object[] {
+                    left,
+                    right};
+            if ((__vstaCacheop_Subtraction14 == null)) {
+                if ((remoteType == null)) {
+                    remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
+                }
+                // Order is significant: the host computes left minus right, so swapping the array
+                // entries flips the sign of the result.
+                __vstaCacheop_Subtraction14 = remoteType.GetMethod("op_Subtraction", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                            typeof(Autodesk.Revit.Geometry.XYZ),
+                            typeof(Autodesk.Revit.Geometry.XYZ)}, null);
+            }
+            Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Subtraction14)).Invoke(null, invokeAttr)));
+            return returnValue;
+        }
+        
+        /// <summary>
+        /// Use the * operator to multiply a vector by a scalar
+        /// </summary>
+        public static XYZ op_Multiply(XYZ left, double value) {
+            // The double is boxed, and the lookup relies on the typeof(double) parameter to match
+            // it exactly.
+            object[] invokeAttr = new object[] {
+                    left,
+                    value};
+            if ((__vstaCacheop_Multiply15 == null)) {
+                if ((remoteType == null)) {
+                    remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
+                }
+                // Two op_Multiply overloads exist, and each keeps its own cache slot; parameter
+                // order (XYZ, double) selects this one.
+                __vstaCacheop_Multiply15 = remoteType.GetMethod("op_Multiply", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                            typeof(Autodesk.Revit.Geometry.XYZ),
+                            typeof(double)}, null);
+            }
+            Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Multiply15)).Invoke(null, invokeAttr)));
+            return returnValue;
+        }
+        
+        /// <summary>
+        /// Use the * operator to multiply a scalar by a vector
+        /// </summary>
+        public static XYZ op_Multiply(double value, XYZ right) {
+            object[] invokeAttr = new object[] {
+                    value,
+                    right};
+            // This slot is separate from the vector-times-scalar cache, and parameter order
+            // (double, XYZ) selects the host overload.
+            if ((__vstaCacheop_Multiply16 == null)) {
+                if ((remoteType == null)) {
+                    remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
+                }
+                __vstaCacheop_Multiply16 = remoteType.GetMethod("op_Multiply", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                            typeof(double),
+                            typeof(Autodesk.Revit.Geometry.XYZ)}, null);
+            }
+            Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Multiply16)).Invoke(null, invokeAttr)));
+            return returnValue;
+        }
+        
+        /// <summary>
+        /// Use the / operator to divide a vector by a scalar
+        /// </summary>
+        public static XYZ op_Division(XYZ left, double value) {
+            // A value of zero is passed straight through; what the host does with it decides the
+            // result.
+            object[] invokeAttr = new object[] {
+                    left,
+                    value};
+            if ((__vstaCacheop_Division17 == null)) {
+                if ((remoteType == null)) {
+                    remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
+                }
+                // Only vector divided by scalar is forwarded; no scalar-by-vector overload is
+                // looked up.
+                __vstaCacheop_Division17 = remoteType.GetMethod("op_Division", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                            typeof(Autodesk.Revit.Geometry.XYZ),
+                            typeof(double)}, null);
+            }
+            Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Division17)).Invoke(null, invokeAttr)));
+            return returnValue;
+        }
+        
+        /// <summary>
+        /// Returns the basis OrthogonalVector at the index, valid index is from 0 to 2.
+        /// </summary>
+        public static XYZ get_Basis(int idx) {
+            // idx is passed through without a range check here, so any check on the 0..2 range
+            // happens in the host method.
+            object[] invokeAttr = new object[] {
+                    idx};
+            if ((__vstaCacheget_Basis30 == null)) {
+                if ((remoteType == null)) {
+                    remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
+                }
+                // get_Basis is looked up as an ordinary static method taking an int, not as an
+                // indexed property.
+                __vstaCacheget_Basis30 = remoteType.GetMethod("get_Basis", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                            typeof(int)}, null);
+            }
+            Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheget_Basis30)).Invoke(null, invokeAttr)));
+            return returnValue;
+        }
+    }
+}

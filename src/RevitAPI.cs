@@ -1,0 +1,149 @@
+namespace Autodesk.Revit
+{
+    using System;
+
+    /// <summary>
+    /// Each HostType string names the matching host type, so renaming these classes or changing the
+    /// strings breaks the mapping to the host program.
+    /// </summary>
+    [Microsoft.VisualStudio.Tools.Applications.Runtime.HostType("RevitAPI, Autodesk.Revit.CADImportOptions")]
+    public abstract class CADImportOptions : GenericImportOptions
+    {
+    }
+
+    [Microsoft.VisualStudio.Tools.Applications.Runtime.HostType("RevitAPI, Autodesk.Revit.ACADImportOptions")]
+    public abstract class ACADImportOptions : CADImportOptions
+    {
+    }
+
+    [Microsoft.VisualStudio.Tools.Applications.Runtime.HostType("RevitAPI, Autodesk.Revit.DWGImportOptions")]
+    public abstract class DWGImportOptions : ACADImportOptions
+    {
+    }
+
+    [Microsoft.VisualStudio.Tools.Applications.Runtime.HostType("RevitAPI, Autodesk.Revit.ImageImportOptions")]
+    public abstract class ImageImportOptions : GenericImportOptions
+    {
+    }
+
+    /// <summary>
+    /// Derives straight from MarshalByRefObject rather than GenericImportOptions, so it is not
+    /// interchangeable with the other import option types.
+    /// </summary>
+    [Microsoft.VisualStudio.Tools.Applications.Runtime.HostType("RevitAPI, Autodesk.Revit.GBXMLImportOptions")]
+    public abstract class GBXMLImportOptions : System.MarshalByRefObject
+    {
+    }
+
+    [Microsoft.VisualStudio.Tools.Applications.Runtime.HostType("RevitAPI, Autodesk.Revit.InventorImportOptions")]
+    public abstract class InventorImportOptions : System.MarshalByRefObject
+    {
+    }
+
+    [Microsoft.VisualStudio.Tools.Applications.Runtime.HostType("RevitAPI, Autodesk.Revit.Application")]
+    public abstract class Application : APIObject
+    {
+    }
+
+
+    [Microsoft.VisualStudio.Tools.Applications.Runtime.HostType("RevitAPI, Autodesk.Revit.ExternalCommandData")]
+    public abstract class ExternalCommandData : APIObject
+    {
+    }
+
+    
+    [Microsoft.VisualStudio.Tools.Applications.Runtime.HostType("RevitAPI, Autodesk.Revit.PostedError")]
+    public abstract class PostedError : APIObject
+    {
+        /// <summary>
+        /// Caches the host's static Equals method after the first lookup, so the reflection search
+        /// runs once per process instead of on every comparison.
+        /// </summary>
+        private static System.Reflection.MemberInfo __vstaCacheEquals2;
+
+        private static System.Type remoteType;
+
+        /// <summary>
+        /// Equality is decided by the host program, not by this proxy; both arguments are passed
+        /// across as they are, and null handling is whatever the host method does.
+        /// </summary>
+        public static bool Equals(Autodesk.Revit.PostedError lhs, Autodesk.Revit.PostedError rhs)
+        {
+            object[] arguments = new object[] {
+                    lhs,
+                    rhs};
+            System.Reflection.MemberInfo method = __vstaCacheEquals2;
+            if ((method == null))
+            {
+                // The host type is resolved separately from the method and kept in remoteType, so
+                // the lookup through the proxy helper is also done only once.
+                System.Type hostType = remoteType;
+                if ((hostType == null))
+                {
+                    hostType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(PostedError));
+                    remoteType = hostType;
+                }
+                // The parameter list must match two PostedError arguments exactly, otherwise
+                // GetMethod could pick another Equals overload or return null.
+                method = hostType.GetMethod("Equals", System.Reflection.BindingFlags.Static | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod), null, new System.Type[] {
+                            typeof(PostedError),
+                            typeof(PostedError)}, null);
+                __vstaCacheEquals2 = method;
+            }
+            // If no matching method was found, method is null and the cast and Invoke throw here;
+            // the boxed result is unboxed straight to bool.
+            bool result = ((bool)(((System.Reflection.MethodInfo)(method)).Invoke(null, arguments)));
+            return result;
+        }
+    }
+
+    [Microsoft.VisualStudio.Tools.Applications.Runtime.HostType("RevitAPI, Autodesk.Revit.PostedErrorArray")]
+    public abstract class PostedErrorArray : APIObject, System.Collections.IEnumerable
+    {
+
+        /// <summary>
+        /// HostMember routes this call to the host's instance GetEnumerator, which lets foreach
+        /// iterate the posted errors.
+        /// </summary>
+        [Microsoft.VisualStudio.Tools.Applications.Runtime.HostMember("GetEnumerator", BindingFlags=(System.Reflection.BindingFlags.Instance | 
+            (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)))]
+        public abstract System.Collections.IEnumerator GetEnumerator();
+    }
+
+    [Microsoft.VisualStudio.Tools.Applications.Runtime.HostType("RevitAPI, Autodesk.Revit.PostedErrorArrayIterator")]
+    public abstract class PostedErrorArrayIterator : APIObject, System.Collections.IEnumerator
+    {
+
+        [Microsoft.VisualStudio.Tools.Applications.Runtime.HostMember("Current", BindingFlags=(System.Reflection.BindingFlags.Instance | 
+            (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)))]
+        public abstract object Current
+        {
+            get;
+        }
+
+        
+        /// <summary>
+        /// MoveNext, Current and Reset are forwarded to the host iterator, so the iteration order
+        /// and state are kept by the host.
+        /// </summary>
+        [Microsoft.VisualStudio.Tools.Applications.Runtime.HostMember("MoveNext", BindingFlags=(System.Reflection.BindingFlags.Instance | 
+            (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)))]
+        public abstract bool MoveNext();
+        
+        [Microsoft.VisualStudio.Tools.Applications.Runtime.HostMember("Reset", BindingFlags=(System.Reflection.BindingFlags.Instance | 
+            (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)))]
+        public abstract void Reset();
+    }
+    
+
+    [Microsoft.VisualStudio.Tools.Applications.Runtime.HostType("RevitAPI, Autodesk.Revit.TrussMemberInfo")]
+    public abstract class TrussMemberInfo : System.MarshalByRefObject
+    {
+    }
+    
+    [Microsoft.VisualStudio.Tools.Applications.Runtime.HostType("RevitAPI, Autodesk.Revit.SweepProfile")]
+    public abstract class SweepProfile : APIObject
+    {
+    }
+
+}
