@@ -1,6 +1,8 @@
 namespace Autodesk.Revit
 {
     using System;
+    using System.Reflection;
+    using Microsoft.VisualStudio.Tools.Applications.Runtime;
 
     /// <summary>
     /// Each HostType string names the matching host type, so renaming these classes or changing the
@@ -43,6 +45,164 @@ namespace Autodesk.Revit
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostType("RevitAPI, Autodesk.Revit.Application")]
     public abstract class Application : APIObject
     {
+        public virtual Autodesk.Revit.Enums.ProductType Product
+        {
+            [HostMember("Product", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty)]
+            get { throw new NotImplementedException(); }
+        }
+
+        public virtual Autodesk.Revit.Enums.LanguageType Language
+        {
+            [HostMember("Language", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty)]
+            get { throw new NotImplementedException(); }
+        }
+
+        public virtual string RecordingJournalFilename
+        {
+            [HostMember("RecordingJournalFilename", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty)]
+            get { throw new NotImplementedException(); }
+        }
+
+        public virtual bool IsQuiescent
+        {
+            [HostMember("IsQuiescent", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty)]
+            get { throw new NotImplementedException(); }
+        }
+
+        public virtual Autodesk.Revit.DocumentSet Documents
+        {
+            [HostMember("Documents", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty)]
+            get { throw new NotImplementedException(); }
+        }
+
+        public virtual Autodesk.Revit.Site.CitySet Cities
+        {
+            [HostMember("Cities", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty)]
+            get { throw new NotImplementedException(); }
+        }
+
+        public virtual string VersionBuild
+        {
+            [HostMember("VersionBuild", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty)]
+            get { throw new NotImplementedException(); }
+        }
+
+        public virtual string VersionNumber
+        {
+            [HostMember("VersionNumber", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty)]
+            get { throw new NotImplementedException(); }
+        }
+
+        public virtual string VersionName
+        {
+            [HostMember("VersionName", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty)]
+            get { throw new NotImplementedException(); }
+        }
+
+        public virtual Autodesk.Revit.Creation.Application Create
+        {
+            [HostMember("Create", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty)]
+            get { throw new NotImplementedException(); }
+        }
+
+        public virtual Autodesk.Revit.Options.Application Options
+        {
+            [HostMember("Options", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty)]
+            get { throw new NotImplementedException(); }
+        }
+
+        public virtual Autodesk.Revit.Document ActiveDocument
+        {
+            [HostMember("ActiveDocument", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty)]
+            get { throw new NotImplementedException(); }
+            [HostMember("ActiveDocument", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.SetProperty)]
+            set { throw new NotImplementedException(); }
+        }
+
+        public virtual Autodesk.Revit.ObjectFactory ObjectFactory
+        {
+            [HostMember("ObjectFactory", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty)]
+            get { throw new NotImplementedException(); }
+        }
+
+        [HostMember("NewProjectDocument", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod)]
+        public virtual Autodesk.Revit.Document NewProjectDocument(string templateFileName)
+        {
+            throw new NotImplementedException();
+        }
+
+        [HostMember("NewProjectTemplateDocument", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod)]
+        public virtual Autodesk.Revit.Document NewProjectTemplateDocument(string templateFilename)
+        {
+            throw new NotImplementedException();
+        }
+
+        [HostMember("NewFamilyDocument", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod)]
+        public virtual Autodesk.Revit.Document NewFamilyDocument(string templateFileName)
+        {
+            throw new NotImplementedException();
+        }
+
+        [HostMember("OpenDocumentFile", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod)]
+        public virtual Autodesk.Revit.Document OpenDocumentFile(string fileName, Autodesk.Revit.PostedErrorArray postedErrors)
+        {
+            throw new NotImplementedException();
+        }
+
+        [HostMember("OpenDocumentFile", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod)]
+        public virtual Autodesk.Revit.Document OpenDocumentFile(string fileName)
+        {
+            throw new NotImplementedException();
+        }
+
+        [HostMember("OpenSharedParameterFile", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod)]
+        public virtual Autodesk.Revit.Parameters.DefinitionFile OpenSharedParameterFile()
+        {
+            throw new NotImplementedException();
+        }
+
+        [HostMember("get_Assets", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod)]
+        public virtual Autodesk.Revit.Utility.AssetSet get_Assets(Autodesk.Revit.Enums.AssetType assetType)
+        {
+            throw new NotImplementedException();
+        }
+
+        public virtual event Autodesk.Revit.Events.DocumentClosedEventHandler OnDocumentClosed
+        {
+            add { throw new NotImplementedException(); }
+            remove { throw new NotImplementedException(); }
+        }
+
+        public virtual event Autodesk.Revit.Events.DocumentSavedAsEventHandler OnDocumentSavedAs
+        {
+            add { throw new NotImplementedException(); }
+            remove { throw new NotImplementedException(); }
+        }
+
+        public virtual event Autodesk.Revit.Events.DocumentSavedEventHandler OnDocumentSaved
+        {
+            add { throw new NotImplementedException(); }
+            remove { throw new NotImplementedException(); }
+        }
+
+        public virtual event Autodesk.Revit.Events.DocumentOpenedEventHandler OnDocumentOpened
+        {
+            add { throw new NotImplementedException(); }
+            remove { throw new NotImplementedException(); }
+        }
+
+        public virtual event Autodesk.Revit.Events.DocumentNewedEventHandler OnDocumentNewed
+        {
+            add { throw new NotImplementedException(); }
+            remove { throw new NotImplementedException(); }
+        }
+
+        public virtual event Autodesk.Revit.Events.DialogBoxEventHandler OnDialogBox
+        {
+            add { throw new NotImplementedException(); }
+            remove { throw new NotImplementedException(); }
+        }
+
     }
 
 

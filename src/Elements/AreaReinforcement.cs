@@ -5,7 +5,6 @@ namespace Autodesk.Revit.Elements
     using Microsoft.VisualStudio.Tools.Applications.Runtime;
     using Autodesk.Revit;
     using Autodesk.Revit.Enums;
-    using Autodesk.Revit.Elements.Enums;
     using Autodesk.Revit.Geometry;
     using Autodesk.Revit.Structural.Enums;
     using Autodesk.Revit.Structural;
@@ -15,7 +14,7 @@ namespace Autodesk.Revit.Elements
     /// <summary>
     /// <para>Represents an instance of AreaReinforcement placed in the Revit project.</para></summary>
     [HostType("RevitAPI, Autodesk.Revit.Elements.AreaReinforcement")]
-    public abstract class AreaReinforcement : Element
+    public abstract class AreaReinforcement : Autodesk.Revit.Element
     {
     }
 }

@@ -5,7 +5,6 @@ namespace Autodesk.Revit.Elements
     using Microsoft.VisualStudio.Tools.Applications.Runtime;
     using Autodesk.Revit;
     using Autodesk.Revit.Enums;
-    using Autodesk.Revit.Elements.Enums;
     using Autodesk.Revit.Symbols;
     using Autodesk.Revit.Geometry;
     using Autodesk.Revit.Structural.Enums;
@@ -14,7 +13,7 @@ namespace Autodesk.Revit.Elements
     /// <summary>
     /// <para>Get the data of an AreaReinforcementCurve.</para></summary>
     [HostType("RevitAPI, Autodesk.Revit.Elements.AreaReinforcementCurve")]
-    public abstract class AreaReinforcementCurve : Element
+    public abstract class AreaReinforcementCurve : Autodesk.Revit.Element
     {
     }
 }

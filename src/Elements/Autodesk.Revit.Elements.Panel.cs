@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Xml.Serialization;
-using Autodesk.Revit.UI;
 using Autodesk.Revit.Geometry;
 using Microsoft.VisualStudio.Tools.Applications.Runtime;
 

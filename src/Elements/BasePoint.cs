@@ -10,7 +10,7 @@ namespace Autodesk.Revit.Elements
     /// Proxy for the host base point element, bound by the type name in the attribute.
     /// </summary>
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute("RevitAPI, Autodesk.Revit.Elements.BasePoint")]
-    public abstract class BasePoint : Autodesk.Revit.Elements.Element
+    public abstract class BasePoint : Autodesk.Revit.Element
     {
         
         protected BasePoint()

@@ -107,13 +107,13 @@ namespace Autodesk.Revit.Elements
         /// Returns the host visibility object; pass it back through SetVisibility to apply changes.
         /// </summary>
         [Microsoft.VisualStudio.Tools.Applications.Runtime.HostMemberAttribute("GetVisibility", BindingFlags=(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod))]
-        public virtual Autodesk.Revit.Elements.FamilyElementVisibility GetVisibility()
+        public virtual Autodesk.Revit.FamilyElementVisibility GetVisibility()
         {
             throw new System.NotImplementedException();
         }
         
         [Microsoft.VisualStudio.Tools.Applications.Runtime.HostMemberAttribute("SetVisibility", BindingFlags=(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod))]
-        public virtual void SetVisibility(Autodesk.Revit.Elements.FamilyElementVisibility visibility)
+        public virtual void SetVisibility(Autodesk.Revit.FamilyElementVisibility visibility)
         {
             throw new System.NotImplementedException();
         }

@@ -10,7 +10,7 @@ namespace Autodesk.Revit.Elements
     /// Proxy for the host's ordered array of CurveByPoints, indexed by int.
     /// </summary>
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute("RevitAPI, Autodesk.Revit.Elements.CurveByPointsArray")]
-    public abstract class CurveByPointsArray : Autodesk.Revit.Elements.APIObject, System.Collections.IEnumerable
+    public abstract class CurveByPointsArray : Autodesk.Revit.APIObject, System.Collections.IEnumerable
     {
         
         protected CurveByPointsArray()

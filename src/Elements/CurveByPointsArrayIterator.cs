@@ -11,7 +11,7 @@ namespace Autodesk.Revit.Elements
     /// ReverseIterator.
     /// </summary>
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute("RevitAPI, Autodesk.Revit.Elements.CurveByPointsArrayIterator")]
-    public abstract class CurveByPointsArrayIterator : Autodesk.Revit.Elements.APIObject, System.Collections.IEnumerator
+    public abstract class CurveByPointsArrayIterator : Autodesk.Revit.APIObject, System.Collections.IEnumerator
     {
         
         /// <summary>

@@ -5,14 +5,13 @@ namespace Autodesk.Revit.Elements
     using Microsoft.VisualStudio.Tools.Applications.Runtime;
     using Autodesk.Revit;
     using Autodesk.Revit.Enums;
-    using Autodesk.Revit.Elements.Enums;
     using Autodesk.Revit.Geometry;
     
     
     /// <summary>
     /// <para>A dimension shows the distance between two references or the angle between two references.</para></summary>
     [HostType("RevitAPI, Autodesk.Revit.Elements.Dimension")]
-    public abstract class Dimension : Element
+    public abstract class Dimension : Autodesk.Revit.Element
     {
     }
 }

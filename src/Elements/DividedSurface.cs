@@ -11,7 +11,7 @@ namespace Autodesk.Revit.Elements
     /// to the host.
     /// </summary>
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute("RevitAPI, Autodesk.Revit.Elements.DividedSurface")]
-    public abstract class DividedSurface : Autodesk.Revit.Elements.Element
+    public abstract class DividedSurface : Autodesk.Revit.Element
     {
         
         protected DividedSurface()
@@ -184,7 +184,7 @@ namespace Autodesk.Revit.Elements
             }
         }
         
-        public virtual Autodesk.Revit.Elements.Element Host
+        public virtual Autodesk.Revit.Element Host
         {
             [Microsoft.VisualStudio.Tools.Applications.Runtime.HostMemberAttribute("Host", BindingFlags=(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty))]
             get

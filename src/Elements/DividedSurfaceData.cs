@@ -12,7 +12,7 @@ namespace Autodesk.Revit.Elements
     /// Proxy for the host data that links references to divided surfaces.
     /// </summary>
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute("RevitAPI, Autodesk.Revit.Elements.DividedSurfaceData")]
-    public abstract class DividedSurfaceData : Autodesk.Revit.Elements.APIObject
+    public abstract class DividedSurfaceData : Autodesk.Revit.APIObject
     {
         
         protected DividedSurfaceData()

@@ -8,9 +8,9 @@ namespace Autodesk.Revit.Elements
 	/// Shared base for family elements, binding only the category read from the host.
 	/// </summary>
 	[HostType("RevitAPI, Autodesk.Revit.Elements.FamilyBase")]
-	public abstract class FamilyBase : Autodesk.Revit.Elements.Element
+	public abstract class FamilyBase : Autodesk.Revit.Element
 	{
-		public virtual Autodesk.Revit.Elements.Category FamilyCategory
+		public virtual Autodesk.Revit.Category FamilyCategory
 		{
 			[HostMember("FamilyCategory", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.GetProperty)]
 			get { throw new NotImplementedException(); }

@@ -6,6 +6,6 @@ namespace Autodesk.Revit.Elements
 	/// Has no members of its own; it is bound as an Element subtype only.
 	/// </summary>
 	[HostType("RevitAPI, Autodesk.Revit.Elements.LoadNature")]
-	public abstract class LoadNature : Autodesk.Revit.Elements.Element
+	public abstract class LoadNature : Autodesk.Revit.Element
 	{}
 }

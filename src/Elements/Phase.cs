@@ -5,7 +5,6 @@ namespace Autodesk.Revit.Elements
     using Microsoft.VisualStudio.Tools.Applications.Runtime;
     using Autodesk.Revit;
     using Autodesk.Revit.Enums;
-    using Autodesk.Revit.Elements.Enums;
     using Autodesk.Revit.Geometry;
     
     
@@ -13,7 +12,7 @@ namespace Autodesk.Revit.Elements
     /// Proxy for the host's Phase element; the HostType string must name the matching host type.
     /// </summary>
     [HostType("RevitAPI, Autodesk.Revit.Elements.Phase")]
-    public abstract class Phase : Element
+    public abstract class Phase : Autodesk.Revit.Element
     {
     }
 }

@@ -5,7 +5,6 @@ namespace Autodesk.Revit.Elements
     using Microsoft.VisualStudio.Tools.Applications.Runtime;
     using Autodesk.Revit;
     using Autodesk.Revit.Enums;
-    using Autodesk.Revit.Elements.Enums;
     using Autodesk.Revit.Geometry;
     
     
@@ -13,7 +12,7 @@ namespace Autodesk.Revit.Elements
     /// Proxy for the host's project information element; the HostType string names the host type.
     /// </summary>
     [HostType("RevitAPI, Autodesk.Revit.Elements.ProjectInfo")]
-    public abstract class ProjectInfo : Element
+    public abstract class ProjectInfo : Autodesk.Revit.Element
     {
     }
 }

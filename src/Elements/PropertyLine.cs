@@ -10,7 +10,7 @@ namespace Autodesk.Revit.Elements
     /// it to the host type.
     /// </summary>
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute("RevitAPI, Autodesk.Revit.Elements.PropertyLine")]
-    public abstract class PropertyLine : Autodesk.Revit.Elements.Element
+    public abstract class PropertyLine : Autodesk.Revit.Element
     {
         
         protected PropertyLine()

@@ -5,7 +5,6 @@ namespace Autodesk.Revit.Elements
     using Microsoft.VisualStudio.Tools.Applications.Runtime;
     using Autodesk.Revit;
     using Autodesk.Revit.Enums;
-    using Autodesk.Revit.Elements.Enums;
     using Autodesk.Revit.Symbols;
     using Autodesk.Revit.Geometry;
     using Autodesk.Revit.Structural.Enums;
@@ -16,7 +15,7 @@ namespace Autodesk.Revit.Elements
     /// calls resolve across the add-in boundary.
     /// </summary>
     [HostType("RevitAPI, Autodesk.Revit.Elements.Rebar")]
-    public abstract class Rebar : Element
+    public abstract class Rebar : Autodesk.Revit.Element
     {
     }
 }

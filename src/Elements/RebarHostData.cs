@@ -7,7 +7,6 @@ namespace Autodesk.Revit.Elements
     using Microsoft.VisualStudio.Tools.Applications.Runtime;
     using Autodesk.Revit;
     using Autodesk.Revit.Enums;
-    using Autodesk.Revit.Elements.Enums;
     using Autodesk.Revit.Symbols;
     using Autodesk.Revit.Geometry;
     using Autodesk.Revit.Structural.Enums;
@@ -32,7 +31,7 @@ namespace Autodesk.Revit.Elements
         /// <para>Get a RebarHostData from a host present in a document.</para></summary>
         /// <returns>
         /// <para>The rebar host data for the given host.</para></returns>
-        public static RebarHostData getRebarHostData(Element host)
+        public static RebarHostData getRebarHostData(Autodesk.Revit.Element host)
         {
             // Argument array for reflection invoke; host may be null and is passed through
             // unchanged.
@@ -47,7 +46,7 @@ namespace Autodesk.Revit.Elements
                 // Signature must match exactly one static public method taking Element, otherwise
                 // GetMethod returns null and Invoke throws.
                 RebarHostData.__vstaCachegetRebarHostData1 = RebarHostData.remoteType.GetMethod("getRebarHostData", (BindingFlags.Static | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, new Type[] {
-                            typeof(Element)}, null);
+                            typeof(Autodesk.Revit.Element)}, null);
             }
             // Static call, so the target is null; the host result is cast to this proxy type.
             RebarHostData ret = ((RebarHostData)(((MethodInfo)(RebarHostData.__vstaCachegetRebarHostData1)).Invoke(null, o)));

@@ -5,7 +5,6 @@ namespace Autodesk.Revit.Elements
     using Microsoft.VisualStudio.Tools.Applications.Runtime;
     using Autodesk.Revit;
     using Autodesk.Revit.Enums;
-    using Autodesk.Revit.Elements.Enums;
     using Autodesk.Revit.Geometry;
     using Autodesk.Revit.Symbols;
     using Autodesk.Revit.Structural.Enums;
@@ -14,7 +13,7 @@ namespace Autodesk.Revit.Elements
     /// <summary>
     /// <para>The class represents an instance of a RoomTag parent to a Room.</para></summary>
     [HostType("RevitAPI, Autodesk.Revit.Elements.RoomTag")]
-    public abstract class RoomTag : Element
+    public abstract class RoomTag : Autodesk.Revit.Element
     {
     }
 }

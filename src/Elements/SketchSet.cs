@@ -11,7 +11,7 @@ namespace Autodesk.Revit.Elements
     /// HostMember attribute, so the names and binding flags must match the host exactly.
     /// </summary>
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute("RevitAPI, Autodesk.Revit.Elements.SketchSet")]
-    public abstract class SketchSet : Autodesk.Revit.Elements.APIObject, System.Collections.IEnumerable
+    public abstract class SketchSet : Autodesk.Revit.APIObject, System.Collections.IEnumerable
     {
         
         /// <summary>

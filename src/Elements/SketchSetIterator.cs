@@ -11,7 +11,7 @@ namespace Autodesk.Revit.Elements
     /// manual MoveNext loops both work.
     /// </summary>
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute("RevitAPI, Autodesk.Revit.Elements.SketchSetIterator")]
-    public abstract class SketchSetIterator : Autodesk.Revit.Elements.APIObject, System.Collections.IEnumerator
+    public abstract class SketchSetIterator : Autodesk.Revit.APIObject, System.Collections.IEnumerator
     {
         
         /// <summary>

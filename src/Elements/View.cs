@@ -9,7 +9,7 @@ namespace Autodesk.Revit.Elements
 	/// behaviour through the HostType and HostMember bindings at run time.
 	/// </summary>
 	[HostType("RevitAPI, Autodesk.Revit.Elements.View")]
-	public abstract class View : Autodesk.Revit.Elements.Element
+	public abstract class View : Autodesk.Revit.Element
 	{
 		///Property Get/Set
 		public virtual bool CropBoxVisible
@@ -98,7 +98,7 @@ namespace Autodesk.Revit.Elements
 			[HostMember("Outline", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.GetProperty)]
 			get { throw new NotImplementedException(); }
 		}
-		public virtual Autodesk.Revit.Elements.ElementSet Elements
+		public virtual Autodesk.Revit.ElementSet Elements
 		{
 			[HostMember("Elements", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.GetProperty)]
 			get { throw new NotImplementedException(); }
@@ -124,13 +124,13 @@ namespace Autodesk.Revit.Elements
 		/// matches the host's member name.
 		/// </summary>
 		[HostMember("getVisibility", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.InvokeMethod)]
-		public virtual System.Boolean getVisibility(Autodesk.Revit.Elements.Category category)
+		public virtual System.Boolean getVisibility(Autodesk.Revit.Category category)
 		{
 			throw new NotImplementedException();
 		}
 
 		[HostMember("setVisibility", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.InvokeMethod)]
-		public virtual void setVisibility(Autodesk.Revit.Elements.Category category, System.Boolean visible)
+		public virtual void setVisibility(Autodesk.Revit.Category category, System.Boolean visible)
 		{
 			throw new NotImplementedException();
 		}
@@ -164,13 +164,13 @@ namespace Autodesk.Revit.Elements
 		}
 
 		[HostMember("Hide", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.InvokeMethod)]
-		public virtual void Hide(Autodesk.Revit.Elements.ElementSet elemSet)
+		public virtual void Hide(Autodesk.Revit.ElementSet elemSet)
 		{
 			throw new NotImplementedException();
 		}
 
 		[HostMember("Unhide", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.InvokeMethod)]
-		public virtual void Unhide(Autodesk.Revit.Elements.ElementSet elemSet)
+		public virtual void Unhide(Autodesk.Revit.ElementSet elemSet)
 		{
 			throw new NotImplementedException();
 		}
@@ -180,7 +180,7 @@ namespace Autodesk.Revit.Elements
 		/// InvokeMethod instead of GetProperty or SetProperty.
 		/// </summary>
 		[HostMember("get_CutLineWeightOverrideByElement", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.InvokeMethod)]
-		public virtual System.Int32 get_CutLineWeightOverrideByElement(Autodesk.Revit.Elements.ElementIdSet ids)
+		public virtual System.Int32 get_CutLineWeightOverrideByElement(Autodesk.Revit.ElementIdSet ids)
 		{
 			throw new NotImplementedException();
 		}
@@ -190,19 +190,19 @@ namespace Autodesk.Revit.Elements
 		/// setter.
 		/// </summary>
 		[HostMember("set_CutLineWeightOverrideByElement", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.InvokeMethod)]
-		public virtual void set_CutLineWeightOverrideByElement(Autodesk.Revit.Elements.ElementIdSet ids, System.Int32 weight)
+		public virtual void set_CutLineWeightOverrideByElement(Autodesk.Revit.ElementIdSet ids, System.Int32 weight)
 		{
 			throw new NotImplementedException();
 		}
 
 		[HostMember("get_ProjLineWeightOverrideByElement", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.InvokeMethod)]
-		public virtual System.Int32 get_ProjLineWeightOverrideByElement(Autodesk.Revit.Elements.ElementIdSet ids)
+		public virtual System.Int32 get_ProjLineWeightOverrideByElement(Autodesk.Revit.ElementIdSet ids)
 		{
 			throw new NotImplementedException();
 		}
 
 		[HostMember("set_ProjLineWeightOverrideByElement", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.InvokeMethod)]
-		public virtual void set_ProjLineWeightOverrideByElement(Autodesk.Revit.Elements.ElementIdSet ids, System.Int32 weight)
+		public virtual void set_ProjLineWeightOverrideByElement(Autodesk.Revit.ElementIdSet ids, System.Int32 weight)
 		{
 			throw new NotImplementedException();
 		}
@@ -212,49 +212,49 @@ namespace Autodesk.Revit.Elements
 		/// Autodesk.Revit.Elements.
 		/// </summary>
 		[HostMember("get_CutLinePatternOverrideByElement", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.InvokeMethod)]
-		public virtual LinePattern get_CutLinePatternOverrideByElement(Autodesk.Revit.Elements.ElementIdSet ids)
+		public virtual LinePattern get_CutLinePatternOverrideByElement(Autodesk.Revit.ElementIdSet ids)
 		{
 			throw new NotImplementedException();
 		}
 
 		[HostMember("set_CutLinePatternOverrideByElement", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.InvokeMethod)]
-		public virtual void set_CutLinePatternOverrideByElement(Autodesk.Revit.Elements.ElementIdSet ids, LinePattern linePattern)
+		public virtual void set_CutLinePatternOverrideByElement(Autodesk.Revit.ElementIdSet ids, LinePattern linePattern)
 		{
 			throw new NotImplementedException();
 		}
 
 		[HostMember("get_CutColorOverrideByElement", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.InvokeMethod)]
-		public virtual Autodesk.Revit.Color get_CutColorOverrideByElement(Autodesk.Revit.Elements.ElementIdSet ids)
+		public virtual Autodesk.Revit.Color get_CutColorOverrideByElement(Autodesk.Revit.ElementIdSet ids)
 		{
 			throw new NotImplementedException();
 		}
 
 		[HostMember("set_CutColorOverrideByElement", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.InvokeMethod)]
-		public virtual void set_CutColorOverrideByElement(Autodesk.Revit.Elements.ElementIdSet ids, Autodesk.Revit.Color color)
+		public virtual void set_CutColorOverrideByElement(Autodesk.Revit.ElementIdSet ids, Autodesk.Revit.Color color)
 		{
 			throw new NotImplementedException();
 		}
 
 		[HostMember("get_ProjLinePatternOverrideByElement", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.InvokeMethod)]
-		public virtual LinePattern get_ProjLinePatternOverrideByElement(Autodesk.Revit.Elements.ElementIdSet ids)
+		public virtual LinePattern get_ProjLinePatternOverrideByElement(Autodesk.Revit.ElementIdSet ids)
 		{
 			throw new NotImplementedException();
 		}
 
 		[HostMember("set_ProjLinePatternOverrideByElement", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.InvokeMethod)]
-		public virtual void set_ProjLinePatternOverrideByElement(Autodesk.Revit.Elements.ElementIdSet ids, LinePattern linePattern)
+		public virtual void set_ProjLinePatternOverrideByElement(Autodesk.Revit.ElementIdSet ids, LinePattern linePattern)
 		{
 			throw new NotImplementedException();
 		}
 
 		[HostMember("get_ProjColorOverrideByElement", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.InvokeMethod)]
-		public virtual Autodesk.Revit.Color get_ProjColorOverrideByElement(Autodesk.Revit.Elements.ElementIdSet ids)
+		public virtual Autodesk.Revit.Color get_ProjColorOverrideByElement(Autodesk.Revit.ElementIdSet ids)
 		{
 			throw new NotImplementedException();
 		}
 
 		[HostMember("set_ProjColorOverrideByElement", BindingFlags = BindingFlags.Instance| BindingFlags.Public| BindingFlags.InvokeMethod)]
-		public virtual void set_ProjColorOverrideByElement(Autodesk.Revit.Elements.ElementIdSet ids, Autodesk.Revit.Color color)
+		public virtual void set_ProjColorOverrideByElement(Autodesk.Revit.ElementIdSet ids, Autodesk.Revit.Color color)
 		{
 			throw new NotImplementedException();
 		}

@@ -19,21 +19,21 @@ namespace Autodesk.Revit.Events
         /// parameter type breaks the call.
         /// </summary>
         [Microsoft.VisualStudio.Tools.Applications.Runtime.HostMemberAttribute("OnDocumentNewed", BindingFlags=(System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.InvokeMethod)))]
-        void OnDocumentNewed(Autodesk.Revit.Events.Document document);
+        void OnDocumentNewed(Autodesk.Revit.Document document);
         
         [Microsoft.VisualStudio.Tools.Applications.Runtime.HostMemberAttribute("OnDocumentOpened", BindingFlags=(System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.InvokeMethod)))]
-        void OnDocumentOpened(Autodesk.Revit.Events.Document document);
+        void OnDocumentOpened(Autodesk.Revit.Document document);
         
         [Microsoft.VisualStudio.Tools.Applications.Runtime.HostMemberAttribute("OnDocumentSaved", BindingFlags=(System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.InvokeMethod)))]
-        void OnDocumentSaved(Autodesk.Revit.Events.Document document);
+        void OnDocumentSaved(Autodesk.Revit.Document document);
         
         [Microsoft.VisualStudio.Tools.Applications.Runtime.HostMemberAttribute("OnDocumentSavedAs", BindingFlags=(System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.InvokeMethod)))]
-        void OnDocumentSavedAs(Autodesk.Revit.Events.Document document);
+        void OnDocumentSavedAs(Autodesk.Revit.Document document);
         
         /// <summary>
         /// The closed notification still takes the document as its argument.
         /// </summary>
         [Microsoft.VisualStudio.Tools.Applications.Runtime.HostMemberAttribute("OnDocumentClosed", BindingFlags=(System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.InvokeMethod)))]
-        void OnDocumentClosed(Autodesk.Revit.Events.Document document);
+        void OnDocumentClosed(Autodesk.Revit.Document document);
     }
 }

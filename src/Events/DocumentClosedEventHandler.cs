@@ -4,5 +4,5 @@ namespace Autodesk.Revit.Events
     /// Receives the closed document, unlike the argument-less close handler.
     /// </summary>
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute("RevitAPI, Autodesk.Revit.Events.DocumentClosedEventHandler")]
-    public delegate void DocumentClosedEventHandler(Autodesk.Revit.Events.Document document);
+    public delegate void DocumentClosedEventHandler(Autodesk.Revit.Document document);
 }

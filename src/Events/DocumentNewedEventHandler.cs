@@ -4,5 +4,5 @@ namespace Autodesk.Revit.Events
     /// Signature must match the host delegate named in the attribute.
     /// </summary>
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute("RevitAPI, Autodesk.Revit.Events.DocumentNewedEventHandler")]
-    public delegate void DocumentNewedEventHandler(Autodesk.Revit.Events.Document document);
+    public delegate void DocumentNewedEventHandler(Autodesk.Revit.Document document);
 }

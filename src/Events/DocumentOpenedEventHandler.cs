@@ -4,5 +4,5 @@ namespace Autodesk.Revit.Events
     /// Signature must match the host delegate named in the attribute.
     /// </summary>
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute("RevitAPI, Autodesk.Revit.Events.DocumentOpenedEventHandler")]
-    public delegate void DocumentOpenedEventHandler(Autodesk.Revit.Events.Document document);
+    public delegate void DocumentOpenedEventHandler(Autodesk.Revit.Document document);
 }

@@ -4,5 +4,5 @@ namespace Autodesk.Revit.Events
     /// Receives the saved document.
     /// </summary>
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute("RevitAPI, Autodesk.Revit.Events.DocumentSavedAsEventHandler")]
-    public delegate void DocumentSavedAsEventHandler(Autodesk.Revit.Events.Document document);
+    public delegate void DocumentSavedAsEventHandler(Autodesk.Revit.Document document);
 }

@@ -4,5 +4,5 @@ namespace Autodesk.Revit.Events
     /// Receives the saved document.
     /// </summary>
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute("RevitAPI, Autodesk.Revit.Events.DocumentSavedEventHandler")]
-    public delegate void DocumentSavedEventHandler(Autodesk.Revit.Events.Document document);
+    public delegate void DocumentSavedEventHandler(Autodesk.Revit.Document document);
 }
