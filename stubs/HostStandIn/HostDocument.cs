@@ -4,7 +4,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Autodesk.Revit;
+using Autodesk.Revit.Elements;
 using Autodesk.Revit.Events;
+using Autodesk.Revit.Parameters;
 
 namespace HostStandIn
 {
@@ -18,6 +20,7 @@ namespace HostStandIn
         // Null while no transaction is open; else what the open transaction deleted.
         private List<HostElement> deletedInTransaction;
         private bool modifiedAtBegin;
+        public DefinitionsBase RebarShapeParameters;
 
         public HostDocument(HostApplication application, string pathName, string title, IEnumerable<string> elementNames)
         {
@@ -128,6 +131,7 @@ namespace HostStandIn
     public class HostElement : Element
     {
         public ElementId Id = new ElementId();
+        public RebarHostData RebarHostData;
         private string name;
 
         public HostElement(int id, string name)

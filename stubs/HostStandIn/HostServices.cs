@@ -1,6 +1,8 @@
 // A plain stand-in of the host program's services, which is not rebuilt here: the service
 // provider that the host hands to IEntryPoint.Initialize.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using Autodesk.Revit;
 using Microsoft.VisualStudio.Tools.Applications.Runtime;
 
@@ -40,9 +42,15 @@ namespace HostStandIn
             return null;
         }
 
+        // Each host type of the stand-in derives from the proxy type that it stands behind.
+        private static readonly Dictionary<Type, Type> hostTypes = typeof(HostServices).Assembly.GetTypes()
+            .Where(type => type.BaseType.IsDefined(typeof(HostTypeAttribute), false))
+            .ToDictionary(type => type.BaseType);
+
         public Type GetHostType(Type proxyType)
         {
-            return null;
+            Type hostType;
+            return hostTypes.TryGetValue(proxyType, out hostType) ? hostType : null;
         }
     }
 }

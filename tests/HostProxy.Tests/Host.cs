@@ -31,9 +31,9 @@ namespace HostProxy.Tests
             return Application.OpenDocumentFile(File(name, elementNames));
         }
 
-        public T Start<T>(T macro) where T : IEntryPoint
+        public T Start<T>(T macro, IServiceProvider services = null) where T : IEntryPoint
         {
-            macro.Initialize(new HostServices(Application));
+            macro.Initialize(services ?? new HostServices(Application));
             macro.InitializeDataBindings();
             macro.FinishInitialization();
             return macro;
