@@ -125,21 +125,20 @@ namespace HostStandIn
     // Maps a point p to Origin + p.X * BasisX + p.Y * BasisY + p.Z * BasisZ.
     public class HostTransform : Transform
     {
-        private static readonly HostXYZ X = new HostXYZ(1, 0, 0), Y = new HostXYZ(0, 1, 0), Z = new HostXYZ(0, 0, 1);
         public readonly HostXYZ Origin, BasisX, BasisY, BasisZ;
 
         private HostTransform(HostXYZ origin, Func<HostXYZ, HostXYZ> basis)
         {
             Origin = origin;
-            BasisX = basis(X);
-            BasisY = basis(Y);
-            BasisZ = basis(Z);
+            BasisX = basis((HostXYZ)HostXYZ.BasisX);
+            BasisY = basis((HostXYZ)HostXYZ.BasisY);
+            BasisZ = basis((HostXYZ)HostXYZ.BasisZ);
         }
 
         public HostXYZ OfPoint(HostXYZ p) { return Origin.Plus(OfVector(p)); }
         public HostXYZ OfVector(HostXYZ v) { return BasisX.Times(v.X).Plus(BasisY.Times(v.Y)).Plus(BasisZ.Times(v.Z)); }
 
-        public static new Transform Identity { get { return get_Translation(new HostXYZ(0, 0, 0)); } }
+        public static new Transform Identity { get { return get_Translation(HostXYZ.Zero); } }
 
         // The right transform applies first.
         public static new Transform op_Multiply(Transform left, Transform right)
