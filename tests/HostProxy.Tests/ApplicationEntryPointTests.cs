@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using Autodesk.Revit;
@@ -7,9 +8,14 @@ using Xunit;
 
 namespace HostProxy.Tests
 {
-    public class ApplicationEntryPointTests
+    public class ApplicationEntryPointTests : IDisposable
     {
         private readonly Host host = new Host();
+
+        public void Dispose()
+        {
+            host.Dispose();
+        }
 
         [Fact]
         public void StartBindsTheApplicationAndRunsTheHooks()

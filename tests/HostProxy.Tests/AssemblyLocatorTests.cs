@@ -8,7 +8,7 @@ using Xunit;
 
 namespace HostProxy.Tests
 {
-    public class AssemblyLocatorTests
+    public class AssemblyLocatorTests : IDisposable
     {
         private readonly string root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         private readonly string bin = Path.GetDirectoryName(new Uri(typeof(AssemblyLocatorTests).Assembly.CodeBase).LocalPath);
@@ -19,6 +19,11 @@ namespace HostProxy.Tests
         {
             baseFolder = Path.Combine(root, "a", "b", "c", "d");
             Directory.CreateDirectory(baseFolder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(root, true);
         }
 
         // A domain whose base is four folders below root, holding this test's assemblies but not

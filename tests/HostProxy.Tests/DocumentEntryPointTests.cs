@@ -7,9 +7,14 @@ using Xunit;
 
 namespace HostProxy.Tests
 {
-    public class DocumentEntryPointTests
+    public class DocumentEntryPointTests : IDisposable
     {
         private readonly Host host = new Host();
+
+        public void Dispose()
+        {
+            host.Dispose();
+        }
 
         [Fact]
         public void StartBindsTheActiveDocumentAndRunsTheHooks()

@@ -9,7 +9,7 @@ using Microsoft.VisualStudio.Tools.Applications.Runtime;
 namespace HostProxy.Tests
 {
     // The stand-in host with document files in a folder of their own, and macros that record what reaches them.
-    public class Host
+    public class Host : IDisposable
     {
         public readonly HostApplication Application = new HostApplication("Host 2009", "2009", "20090101_0000", ProductType.MEP, LanguageType.German);
         public readonly string Folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -17,6 +17,11 @@ namespace HostProxy.Tests
         public Host()
         {
             Directory.CreateDirectory(Folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(Folder, true);
         }
 
         public string File(string name, params string[] elementNames)

@@ -15,9 +15,14 @@ using Xunit;
 
 namespace HostProxy.Tests
 {
-    public class StaticMemberTests
+    public class StaticMemberTests : IDisposable
     {
         private readonly Host host = new Host();
+
+        public void Dispose()
+        {
+            host.Dispose();
+        }
         private readonly Document document;
 
         public StaticMemberTests()
