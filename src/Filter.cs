@@ -46,8 +46,7 @@ namespace Autodesk.Revit
 			}
 			// Passing a null target to Invoke calls the static operator; the cast assumes the host
 			// returns a LogicNotFilter.
-			LogicNotFilter result = (LogicNotFilter)logicalNotMethod.Invoke(null, args);
-			return result;
+			return (LogicNotFilter)logicalNotMethod.Invoke(null, args);
 		}
 
 		public static LogicAndFilter op_LogicalAnd(Filter leftFilter, Filter rightFilter)
@@ -62,8 +61,7 @@ namespace Autodesk.Revit
 				// The two Filter parameter types select the binary And overload.
 				logicalAndMethod = remoteType.GetMethod("op_LogicalAnd", BindingFlags.Static | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[]{typeof(Filter), typeof(Filter)}, null);
 			}
-			LogicAndFilter result = (LogicAndFilter)logicalAndMethod.Invoke(null, args);
-			return result;
+			return (LogicAndFilter)logicalAndMethod.Invoke(null, args);
 		}
 
 		public static LogicOrFilter op_LogicalOr(Filter leftFilter, Filter rightFilter)
@@ -79,8 +77,7 @@ namespace Autodesk.Revit
 				// to LogicOrFilter.
 				logicalOrMethod = remoteType.GetMethod("op_LogicalOr", BindingFlags.Static | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[]{typeof(Filter), typeof(Filter)}, null);
 			}
-			LogicOrFilter result = (LogicOrFilter)logicalOrMethod.Invoke(null, args);
-			return result;
+			return (LogicOrFilter)logicalOrMethod.Invoke(null, args);
 		}
 		#endregion
 	}

@@ -232,28 +232,23 @@ namespace Autodesk.Revit
             object[] arguments = new object[] {
                     lhs,
                     rhs};
-            System.Reflection.MemberInfo method = __vstaCacheEquals2;
-            if ((method == null))
+            if ((__vstaCacheEquals2 == null))
             {
                 // The host type is resolved separately from the method and kept in remoteType, so
                 // the lookup through the proxy helper is also done only once.
-                System.Type hostType = remoteType;
-                if ((hostType == null))
+                if ((remoteType == null))
                 {
-                    hostType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(PostedError));
-                    remoteType = hostType;
+                    remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(PostedError));
                 }
                 // The parameter list must match two PostedError arguments exactly, otherwise
                 // GetMethod could pick another Equals overload or return null.
-                method = hostType.GetMethod("Equals", System.Reflection.BindingFlags.Static | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod), null, new System.Type[] {
+                __vstaCacheEquals2 = remoteType.GetMethod("Equals", System.Reflection.BindingFlags.Static | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod), null, new System.Type[] {
                             typeof(PostedError),
                             typeof(PostedError)}, null);
-                __vstaCacheEquals2 = method;
             }
-            // If no matching method was found, method is null and the cast and Invoke throw here;
-            // the boxed result is unboxed straight to bool.
-            bool result = ((bool)(((System.Reflection.MethodInfo)(method)).Invoke(null, arguments)));
-            return result;
+            // If no matching method was found, the cache is null and the cast and Invoke throw
+            // here; the boxed result is unboxed straight to bool.
+            return ((bool)(((System.Reflection.MethodInfo)(__vstaCacheEquals2)).Invoke(null, arguments)));
         }
     }
 

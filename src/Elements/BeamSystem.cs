@@ -30,9 +30,8 @@ namespace Autodesk.Revit.Elements
                 // changing the host signature makes this return null and the Invoke below throw.
                 beamBelongsToMethod = remoteType.GetMethod("BeamBelongsTo", BindingFlags.Static | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[] { typeof(Autodesk.Revit.Elements.FamilyInstance) }, null);
             }
-            var result = beamBelongsToMethod.Invoke(null, args);
             // The host result is cast directly, so a null result comes back as null.
-            return (Autodesk.Revit.Elements.BeamSystem)result;
+            return (Autodesk.Revit.Elements.BeamSystem)beamBelongsToMethod.Invoke(null, args);
         }
     }
 }

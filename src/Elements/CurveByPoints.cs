@@ -18,7 +18,7 @@ namespace Autodesk.Revit.Elements
         /// Caches the host's static SortPoints method after the first successful lookup, so later
         /// calls skip reflection.
         /// </summary>
-        private static System.Reflection.MemberInfo SortPointsReferencePointArray;
+        private static System.Reflection.MemberInfo sortPointsMethod;
         
         /// <summary>
         /// Caches the host type behind this proxy. It is filled once and reused for every lookup.
@@ -144,20 +144,19 @@ namespace Autodesk.Revit.Elements
                     arr};
             // Lazy lookup. If the host has no matching method, the field stays null and the lookup
             // is tried again on every call.
-            if ((CurveByPoints.SortPointsReferencePointArray == null))
+            if ((CurveByPoints.sortPointsMethod == null))
             {
                 if ((CurveByPoints.remoteType == null))
                 {
                     CurveByPoints.remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Elements.CurveByPoints));
                 }
                 // Matches only the overload that takes exactly one ReferencePointArray.
-                CurveByPoints.SortPointsReferencePointArray = CurveByPoints.remoteType.GetMethod("SortPoints", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)), null, new System.Type[] {
+                CurveByPoints.sortPointsMethod = CurveByPoints.remoteType.GetMethod("SortPoints", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)), null, new System.Type[] {
                             typeof(Autodesk.Revit.Elements.ReferencePointArray)}, null);
             }
             // Passes a null target because the host method is static. Invoke wraps exceptions
             // thrown by the host in TargetInvocationException.
-            bool result = ((bool)(((System.Reflection.MethodInfo)(CurveByPoints.SortPointsReferencePointArray)).Invoke(null, paramArray)));
-            return result;
+            return ((bool)(((System.Reflection.MethodInfo)(CurveByPoints.sortPointsMethod)).Invoke(null, paramArray)));
         }
     }
 }

@@ -35,7 +35,7 @@ namespace Autodesk.Revit.Elements
         {
             // Argument array for reflection invoke; host may be null and is passed through
             // unchanged.
-            object[] o = new object[] {
+            object[] args = new object[] {
                     host};
             // Lookup happens only while the cache is empty; concurrent first calls may each
             // resolve, which yields the same method.
@@ -49,8 +49,7 @@ namespace Autodesk.Revit.Elements
                             typeof(Autodesk.Revit.Element)}, null);
             }
             // Static call, so the target is null; the host result is cast to this proxy type.
-            RebarHostData ret = ((RebarHostData)(((MethodInfo)(RebarHostData.__vstaCachegetRebarHostData1)).Invoke(null, o)));
-            return ret;
+            return ((RebarHostData)(((MethodInfo)(RebarHostData.__vstaCachegetRebarHostData1)).Invoke(null, args)));
         }
     }
 }

@@ -51,39 +51,37 @@ namespace Autodesk.Revit.Elements {
 
 		/// <summary>
 		/// Static members carry no HostMember attribute. So the host method is found by reflection
-		/// on the first call and cached in MethodWrapper_1 for later calls.
+		/// on the first call and cached in newPointOnPlaneMethod for later calls.
 		/// </summary>
 		public static PointOnPlane NewPointOnPlane(Document doc, Autodesk.Revit.Geometry.Reference planeReference, Autodesk.Revit.Geometry.XYZ position, Autodesk.Revit.Geometry.XYZ xvec) {
 			object[] args = new object[] {doc, planeReference, position, xvec};
-            if (MethodWrapper_1 == null)  {
+            if (newPointOnPlaneMethod == null)  {
                 if (remoteType == null) remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(PointOnPlane));
                 // The lookup needs an exact match on all four parameter types. If the host has no
                 // such method, GetMethod returns null and that null stays cached, so every call
                 // looks again. The cast and invoke below then fail.
-                MethodWrapper_1 = remoteType.GetMethod("NewPointOnPlane", BindingFlags.Static | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[] {typeof(Document), typeof(Autodesk.Revit.Geometry.Reference), typeof(Autodesk.Revit.Geometry.XYZ), typeof(Autodesk.Revit.Geometry.XYZ)}, null);
+                newPointOnPlaneMethod = remoteType.GetMethod("NewPointOnPlane", BindingFlags.Static | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[] {typeof(Document), typeof(Autodesk.Revit.Geometry.Reference), typeof(Autodesk.Revit.Geometry.XYZ), typeof(Autodesk.Revit.Geometry.XYZ)}, null);
             }
 
 			// The target is null because the method is static. An exception thrown inside the host
 			// method reaches the caller wrapped in TargetInvocationException.
-			PointOnPlane convertedResult = (PointOnPlane) ((MethodInfo)MethodWrapper_1).Invoke(null, args);
-			return convertedResult;
+			return (PointOnPlane) ((MethodInfo)newPointOnPlaneMethod).Invoke(null, args);
 		}
-        private static System.Reflection.MemberInfo MethodWrapper_1;
+        private static System.Reflection.MemberInfo newPointOnPlaneMethod;
 
 		/// <summary>
-		/// Uses the same lazy lookup as NewPointOnPlane, cached separately in MethodWrapper_2.
+		/// Uses the same lazy lookup as NewPointOnPlane, cached separately in isValidPlaneReferenceMethod.
 		/// </summary>
 		public static Boolean IsValidPlaneReference(Document doc, Autodesk.Revit.Geometry.Reference planeReference) {
 			object[] args = new object[] {doc, planeReference};
-            if (MethodWrapper_2 == null)  {
+            if (isValidPlaneReferenceMethod == null)  {
                 if (remoteType == null) remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(PointOnPlane));
-                MethodWrapper_2 = remoteType.GetMethod("IsValidPlaneReference", BindingFlags.Static | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[] {typeof(Document), typeof(Autodesk.Revit.Geometry.Reference)}, null);
+                isValidPlaneReferenceMethod = remoteType.GetMethod("IsValidPlaneReference", BindingFlags.Static | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[] {typeof(Document), typeof(Autodesk.Revit.Geometry.Reference)}, null);
             }
 
-			Boolean convertedResult = (Boolean) ((MethodInfo)MethodWrapper_2).Invoke(null, args);
-			return convertedResult;
+			return (Boolean) ((MethodInfo)isValidPlaneReferenceMethod).Invoke(null, args);
 		}
-        private static System.Reflection.MemberInfo MethodWrapper_2;
+        private static System.Reflection.MemberInfo isValidPlaneReferenceMethod;
 
         /// <summary>
         /// Both static methods share this field. Whichever runs first resolves it through

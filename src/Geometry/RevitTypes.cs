@@ -31,7 +31,7 @@ namespace Autodesk.Revit.Geometry {
         
         public static Transform Identity {
             get {
-                object[] u = new object[0];
+                object[] args = new object[0];
                 // The cache checks are not synchronized, so two threads may both perform the
                 // lookup; both store an equivalent MemberInfo, so the race only costs a repeated
                 // lookup.
@@ -42,19 +42,18 @@ namespace Autodesk.Revit.Geometry {
                     // The lookup asks for a public static property returning Transform with no
                     // index parameters, so a host type lacking that exact signature leaves the
                     // cache null and the GetValue cast below throws.
-                    __vstaCacheIdentity7 = remoteType.GetProperty("Identity", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty, ((System.Reflection.Binder)(null)), typeof(Transform), new System.Type[0], ((System.Reflection.ParameterModifier[])(null)));
+                    __vstaCacheIdentity7 = remoteType.GetProperty("Identity", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty, null, typeof(Transform), new System.Type[0], null);
                 }
-                // The static target is null because the property is static; the empty array u
+                // The static target is null because the property is static; the empty array args
                 // matches the zero index parameters requested in the lookup.
-                Transform v = ((Transform)(((System.Reflection.PropertyInfo)(__vstaCacheIdentity7)).GetValue(null, u)));
-                return v;
+                return ((Transform)(((System.Reflection.PropertyInfo)(__vstaCacheIdentity7)).GetValue(null, args)));
             }
         }
         
         public static Transform op_Multiply(Transform left, Transform right) {
             // Argument order is kept as left, right because transform composition is not
             // commutative: swapping them changes the result.
-            object[] u = new object[2] {
+            object[] args = new object[2] {
                     left,
                     right};
             if ((__vstaCacheop_Multiply14 == null)) {
@@ -64,34 +63,32 @@ namespace Autodesk.Revit.Geometry {
                 // The parameter types are spelled out so reflection picks the two-Transform
                 // overload; passing only the name would be ambiguous if the host declared several
                 // op_Multiply overloads.
-                __vstaCacheop_Multiply14 = remoteType.GetMethod("op_Multiply", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[2] {
+                __vstaCacheop_Multiply14 = remoteType.GetMethod("op_Multiply", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[2] {
                             typeof(Transform),
-                            typeof(Transform)}, ((System.Reflection.ParameterModifier[])(null)));
+                            typeof(Transform)}, null);
             }
             // Invoke wraps any exception thrown by the host in TargetInvocationException, so
             // callers catching host errors must unwrap InnerException.
-            Transform v = ((Transform)(((System.Reflection.MethodInfo)(__vstaCacheop_Multiply14)).Invoke(null, u)));
-            return v;
+            return ((Transform)(((System.Reflection.MethodInfo)(__vstaCacheop_Multiply14)).Invoke(null, args)));
         }
         
         public static Transform get_Reflection(Plane plane) {
-            object[] u = new object[1] {
+            object[] args = new object[1] {
                     plane};
             if ((__vstaCacheget_Reflection19 == null)) {
                 if ((remoteType == null)) {
                     remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Transform));
                 }
-                __vstaCacheget_Reflection19 = remoteType.GetMethod("get_Reflection", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[1] {
-                            typeof(Plane)}, ((System.Reflection.ParameterModifier[])(null)));
+                __vstaCacheget_Reflection19 = remoteType.GetMethod("get_Reflection", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[1] {
+                            typeof(Plane)}, null);
             }
-            Transform v = ((Transform)(((System.Reflection.MethodInfo)(__vstaCacheget_Reflection19)).Invoke(null, u)));
-            return v;
+            return ((Transform)(((System.Reflection.MethodInfo)(__vstaCacheget_Reflection19)).Invoke(null, args)));
         }
         
         public static Transform get_Rotation(XYZ origin, XYZ axis, double angle) {
             // The angle is boxed into the array as a double; the lookup below matches the double
             // parameter exactly, so the value must stay a double rather than a float or int.
-            object[] u = new object[3] {
+            object[] args = new object[3] {
                     origin,
                     axis,
                     angle};
@@ -99,27 +96,25 @@ namespace Autodesk.Revit.Geometry {
                 if ((remoteType == null)) {
                     remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Transform));
                 }
-                __vstaCacheget_Rotation20 = remoteType.GetMethod("get_Rotation", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[3] {
+                __vstaCacheget_Rotation20 = remoteType.GetMethod("get_Rotation", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[3] {
                             typeof(XYZ),
                             typeof(XYZ),
-                            typeof(double)}, ((System.Reflection.ParameterModifier[])(null)));
+                            typeof(double)}, null);
             }
-            Transform v = ((Transform)(((System.Reflection.MethodInfo)(__vstaCacheget_Rotation20)).Invoke(null, u)));
-            return v;
+            return ((Transform)(((System.Reflection.MethodInfo)(__vstaCacheget_Rotation20)).Invoke(null, args)));
         }
         
         public static Transform get_Translation(XYZ vec) {
-            object[] u = new object[1] {
+            object[] args = new object[1] {
                     vec};
             if ((__vstaCacheget_Translation21 == null)) {
                 if ((remoteType == null)) {
                     remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Transform));
                 }
-                __vstaCacheget_Translation21 = remoteType.GetMethod("get_Translation", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[1] {
-                            typeof(XYZ)}, ((System.Reflection.ParameterModifier[])(null)));
+                __vstaCacheget_Translation21 = remoteType.GetMethod("get_Translation", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[1] {
+                            typeof(XYZ)}, null);
             }
-            Transform v = ((Transform)(((System.Reflection.MethodInfo)(__vstaCacheget_Translation21)).Invoke(null, u)));
-            return v;
+            return ((Transform)(((System.Reflection.MethodInfo)(__vstaCacheget_Translation21)).Invoke(null, args)));
         }
     }
     

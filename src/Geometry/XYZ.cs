@@ -43,7 +43,7 @@ namespace Autodesk.Revit.Geometry {
         public static XYZ BasisZ {
             get {
                 // Empty argument array because the static getter takes no index parameters.
-                object[] invokeAttr = new object[0];
+                object[] args = new object[0];
                 // Lookup and caching are not locked, so two threads can both resolve the member;
                 // each writes an equal value, so the race only repeats work.
                 if ((__vstaCacheBasisZ4 == null)) {
@@ -57,8 +57,7 @@ namespace Autodesk.Revit.Geometry {
                 }
                 // A null target is required for a static property; the host's result comes back
                 // cast to this proxy type.
-                Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(__vstaCacheBasisZ4)).GetValue(null, invokeAttr)));
-                return returnValue;
+                return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(__vstaCacheBasisZ4)).GetValue(null, args)));
             }
         }
         
@@ -67,15 +66,14 @@ namespace Autodesk.Revit.Geometry {
         /// </summary>
         public static XYZ BasisY {
             get {
-                object[] invokeAttr = new object[0];
+                object[] args = new object[0];
                 if ((__vstaCacheBasisY5 == null)) {
                     if ((remoteType == null)) {
                         remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
                     }
                     __vstaCacheBasisY5 = remoteType.GetProperty("BasisY", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty)), null, typeof(Autodesk.Revit.Geometry.XYZ), new System.Type[0], null);
                 }
-                Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(__vstaCacheBasisY5)).GetValue(null, invokeAttr)));
-                return returnValue;
+                return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(__vstaCacheBasisY5)).GetValue(null, args)));
             }
         }
         
@@ -84,15 +82,14 @@ namespace Autodesk.Revit.Geometry {
         /// </summary>
         public static XYZ BasisX {
             get {
-                object[] invokeAttr = new object[0];
+                object[] args = new object[0];
                 if ((__vstaCacheBasisX6 == null)) {
                     if ((remoteType == null)) {
                         remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
                     }
                     __vstaCacheBasisX6 = remoteType.GetProperty("BasisX", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty)), null, typeof(Autodesk.Revit.Geometry.XYZ), new System.Type[0], null);
                 }
-                Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(__vstaCacheBasisX6)).GetValue(null, invokeAttr)));
-                return returnValue;
+                return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(__vstaCacheBasisX6)).GetValue(null, args)));
             }
         }
         
@@ -103,15 +100,14 @@ namespace Autodesk.Revit.Geometry {
             // Zero takes the same lookup path as the basis vectors, resolving on first read and
             // reusing the cache after that.
             get {
-                object[] invokeAttr = new object[0];
+                object[] args = new object[0];
                 if ((__vstaCacheZero7 == null)) {
                     if ((remoteType == null)) {
                         remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
                     }
                     __vstaCacheZero7 = remoteType.GetProperty("Zero", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty)), null, typeof(Autodesk.Revit.Geometry.XYZ), new System.Type[0], null);
                 }
-                Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(__vstaCacheZero7)).GetValue(null, invokeAttr)));
-                return returnValue;
+                return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(__vstaCacheZero7)).GetValue(null, args)));
             }
         }
         
@@ -121,7 +117,7 @@ namespace Autodesk.Revit.Geometry {
         public static XYZ op_Addition(XYZ left, XYZ right) {
             // Arguments are boxed in parameter order, left then right, to match the type array
             // used in the lookup.
-            object[] invokeAttr = new object[] {
+            object[] args = new object[] {
                     left,
                     right};
             if ((__vstaCacheop_Addition12 == null)) {
@@ -136,15 +132,14 @@ namespace Autodesk.Revit.Geometry {
             }
             // Exceptions thrown by the host operator reach the caller wrapped in a
             // TargetInvocationException.
-            Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Addition12)).Invoke(null, invokeAttr)));
-            return returnValue;
+            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Addition12)).Invoke(null, args)));
         }
         
         /// <summary>
         /// Negate each component of vector
         /// </summary>
         public static XYZ op_UnaryNegation(XYZ source) {
-            object[] invokeAttr = new object[] {
+            object[] args = new object[] {
                     source};
             if ((__vstaCacheop_UnaryNegation13 == null)) {
                 if ((remoteType == null)) {
@@ -155,15 +150,14 @@ namespace Autodesk.Revit.Geometry {
                 __vstaCacheop_UnaryNegation13 = remoteType.GetMethod("op_UnaryNegation", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(Autodesk.Revit.Geometry.XYZ)}, null);
             }
-            Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_UnaryNegation13)).Invoke(null, invokeAttr)));
-            return returnValue;
+            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_UnaryNegation13)).Invoke(null, args)));
         }
         
         /// <summary>
         /// Use the - operator to find the difference between two vectors
         /// </summary>
         public static XYZ op_Subtraction(XYZ left, XYZ right) {
-            object[] invokeAttr = new object[] {
+            object[] args = new object[] {
                     left,
                     right};
             if ((__vstaCacheop_Subtraction14 == null)) {
@@ -176,8 +170,7 @@ namespace Autodesk.Revit.Geometry {
                             typeof(Autodesk.Revit.Geometry.XYZ),
                             typeof(Autodesk.Revit.Geometry.XYZ)}, null);
             }
-            Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Subtraction14)).Invoke(null, invokeAttr)));
-            return returnValue;
+            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Subtraction14)).Invoke(null, args)));
         }
         
         /// <summary>
@@ -186,7 +179,7 @@ namespace Autodesk.Revit.Geometry {
         public static XYZ op_Multiply(XYZ left, double value) {
             // The double is boxed, and the lookup relies on the typeof(double) parameter to match
             // it exactly.
-            object[] invokeAttr = new object[] {
+            object[] args = new object[] {
                     left,
                     value};
             if ((__vstaCacheop_Multiply15 == null)) {
@@ -199,15 +192,14 @@ namespace Autodesk.Revit.Geometry {
                             typeof(Autodesk.Revit.Geometry.XYZ),
                             typeof(double)}, null);
             }
-            Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Multiply15)).Invoke(null, invokeAttr)));
-            return returnValue;
+            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Multiply15)).Invoke(null, args)));
         }
         
         /// <summary>
         /// Use the * operator to multiply a scalar by a vector
         /// </summary>
         public static XYZ op_Multiply(double value, XYZ right) {
-            object[] invokeAttr = new object[] {
+            object[] args = new object[] {
                     value,
                     right};
             // This slot is separate from the vector-times-scalar cache, and parameter order
@@ -220,8 +212,7 @@ namespace Autodesk.Revit.Geometry {
                             typeof(double),
                             typeof(Autodesk.Revit.Geometry.XYZ)}, null);
             }
-            Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Multiply16)).Invoke(null, invokeAttr)));
-            return returnValue;
+            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Multiply16)).Invoke(null, args)));
         }
         
         /// <summary>
@@ -230,7 +221,7 @@ namespace Autodesk.Revit.Geometry {
         public static XYZ op_Division(XYZ left, double value) {
             // A value of zero is passed straight through; what the host does with it decides the
             // result.
-            object[] invokeAttr = new object[] {
+            object[] args = new object[] {
                     left,
                     value};
             if ((__vstaCacheop_Division17 == null)) {
@@ -243,8 +234,7 @@ namespace Autodesk.Revit.Geometry {
                             typeof(Autodesk.Revit.Geometry.XYZ),
                             typeof(double)}, null);
             }
-            Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Division17)).Invoke(null, invokeAttr)));
-            return returnValue;
+            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Division17)).Invoke(null, args)));
         }
         
         /// <summary>
@@ -253,7 +243,7 @@ namespace Autodesk.Revit.Geometry {
         public static XYZ get_Basis(int idx) {
             // idx is passed through without a range check here, so any check on the 0..2 range
             // happens in the host method.
-            object[] invokeAttr = new object[] {
+            object[] args = new object[] {
                     idx};
             if ((__vstaCacheget_Basis30 == null)) {
                 if ((remoteType == null)) {
@@ -264,8 +254,7 @@ namespace Autodesk.Revit.Geometry {
                 __vstaCacheget_Basis30 = remoteType.GetMethod("get_Basis", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(int)}, null);
             }
-            Autodesk.Revit.Geometry.XYZ returnValue = ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheget_Basis30)).Invoke(null, invokeAttr)));
-            return returnValue;
+            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheget_Basis30)).Invoke(null, args)));
         }
     }
 }

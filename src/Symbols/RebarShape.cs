@@ -30,8 +30,7 @@ namespace Autodesk.Revit.Symbols
                 __vstaCacheGetAllRebarShapeParameters7 = 
                     remoteType.GetMethod("GetAllRebarShapeParameters", BindingFlags.InvokeMethod | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(Autodesk.Revit.Document)}, null);
             }
-            Autodesk.Revit.Parameters.DefinitionsBase result = (Autodesk.Revit.Parameters.DefinitionsBase)((System.Reflection.MethodInfo)__vstaCacheGetAllRebarShapeParameters7).Invoke(null, args);
-            return result;
+            return (Autodesk.Revit.Parameters.DefinitionsBase)((System.Reflection.MethodInfo)__vstaCacheGetAllRebarShapeParameters7).Invoke(null, args);
         }
 
         protected RebarShape()

@@ -53,8 +53,7 @@ namespace Autodesk.Revit
                 // The cached MethodInfo is invoked statically with a null target; a null return
                 // from the host passes through the cast unchanged, and any exception the host
                 // method throws arrives wrapped in a TargetInvocationException.
-                string result = (string)((MethodInfo)getTypeNameMethod).Invoke(null, arguments);
-                return result;
+                return (string)((MethodInfo)getTypeNameMethod).Invoke(null, arguments);
             }
         }
         
