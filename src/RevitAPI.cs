@@ -219,7 +219,7 @@ namespace Autodesk.Revit
         /// Caches the host's static Equals method after the first lookup, so the reflection search
         /// runs once per process instead of on every comparison.
         /// </summary>
-        private static System.Reflection.MemberInfo __vstaCacheEquals2;
+        private static System.Reflection.MemberInfo equalsMethod;
 
         private static System.Type remoteType;
 
@@ -232,7 +232,7 @@ namespace Autodesk.Revit
             object[] arguments = new object[] {
                     lhs,
                     rhs};
-            if ((__vstaCacheEquals2 == null))
+            if ((equalsMethod == null))
             {
                 // The host type is resolved separately from the method and kept in remoteType, so
                 // the lookup through the proxy helper is also done only once.
@@ -242,13 +242,13 @@ namespace Autodesk.Revit
                 }
                 // The parameter list must match two PostedError arguments exactly, otherwise
                 // GetMethod could pick another Equals overload or return null.
-                __vstaCacheEquals2 = remoteType.GetMethod("Equals", System.Reflection.BindingFlags.Static | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod), null, new System.Type[] {
+                equalsMethod = remoteType.GetMethod("Equals", System.Reflection.BindingFlags.Static | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod), null, new System.Type[] {
                             typeof(PostedError),
                             typeof(PostedError)}, null);
             }
             // If no matching method was found, the cache is null and the cast and Invoke throw
             // here; the boxed result is unboxed straight to bool.
-            return ((bool)(((System.Reflection.MethodInfo)(__vstaCacheEquals2)).Invoke(null, arguments)));
+            return ((bool)(((System.Reflection.MethodInfo)(equalsMethod)).Invoke(null, arguments)));
         }
     }
 

@@ -21,7 +21,7 @@ namespace Autodesk.Revit.Elements
         /// Cached on first call so reflection lookup runs only once per process; shared by all
         /// callers without locking.
         /// </summary>
-        private static MemberInfo __vstaCachegetRebarHostData1;
+        private static MemberInfo getRebarHostDataMethod;
         /// <summary>
         /// Host-side type for this proxy, resolved lazily and reused by every cached member lookup.
         /// </summary>
@@ -39,17 +39,17 @@ namespace Autodesk.Revit.Elements
                     host};
             // Lookup happens only while the cache is empty; concurrent first calls may each
             // resolve, which yields the same method.
-            if ((RebarHostData.__vstaCachegetRebarHostData1 == null)) {
+            if ((RebarHostData.getRebarHostDataMethod == null)) {
                 if ((RebarHostData.remoteType == null)) {
                     RebarHostData.remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(RebarHostData));
                 }
                 // Signature must match exactly one static public method taking Element, otherwise
                 // GetMethod returns null and Invoke throws.
-                RebarHostData.__vstaCachegetRebarHostData1 = RebarHostData.remoteType.GetMethod("getRebarHostData", (BindingFlags.Static | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, new Type[] {
+                RebarHostData.getRebarHostDataMethod = RebarHostData.remoteType.GetMethod("getRebarHostData", (BindingFlags.Static | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, new Type[] {
                             typeof(Autodesk.Revit.Element)}, null);
             }
             // Static call, so the target is null; the host result is cast to this proxy type.
-            return ((RebarHostData)(((MethodInfo)(RebarHostData.__vstaCachegetRebarHostData1)).Invoke(null, args)));
+            return ((RebarHostData)(((MethodInfo)(RebarHostData.getRebarHostDataMethod)).Invoke(null, args)));
         }
     }
 }

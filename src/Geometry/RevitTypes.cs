@@ -13,15 +13,15 @@ namespace Autodesk.Revit.Geometry {
         /// Cached PropertyInfo for the host's static Identity; stays null until the first read of
         /// Identity.
         /// </summary>
-        private static System.Reflection.MemberInfo __vstaCacheIdentity7;
+        private static System.Reflection.MemberInfo identityProperty;
         
-        private static System.Reflection.MemberInfo __vstaCacheop_Multiply14;
+        private static System.Reflection.MemberInfo multiplyMethod;
         
-        private static System.Reflection.MemberInfo __vstaCacheget_Reflection19;
+        private static System.Reflection.MemberInfo getReflectionMethod;
         
-        private static System.Reflection.MemberInfo __vstaCacheget_Rotation20;
+        private static System.Reflection.MemberInfo getRotationMethod;
         
-        private static System.Reflection.MemberInfo __vstaCacheget_Translation21;
+        private static System.Reflection.MemberInfo getTranslationMethod;
         
         /// <summary>
         /// Shared by every static member of this class; the first one called resolves it from the
@@ -35,18 +35,18 @@ namespace Autodesk.Revit.Geometry {
                 // The cache checks are not synchronized, so two threads may both perform the
                 // lookup; both store an equivalent MemberInfo, so the race only costs a repeated
                 // lookup.
-                if ((__vstaCacheIdentity7 == null)) {
+                if ((identityProperty == null)) {
                     if ((remoteType == null)) {
                         remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Transform));
                     }
                     // The lookup asks for a public static property returning Transform with no
                     // index parameters, so a host type lacking that exact signature leaves the
                     // cache null and the GetValue cast below throws.
-                    __vstaCacheIdentity7 = remoteType.GetProperty("Identity", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty, null, typeof(Transform), new System.Type[0], null);
+                    identityProperty = remoteType.GetProperty("Identity", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty, null, typeof(Transform), new System.Type[0], null);
                 }
                 // The static target is null because the property is static; the empty array args
                 // matches the zero index parameters requested in the lookup.
-                return ((Transform)(((System.Reflection.PropertyInfo)(__vstaCacheIdentity7)).GetValue(null, args)));
+                return ((Transform)(((System.Reflection.PropertyInfo)(identityProperty)).GetValue(null, args)));
             }
         }
         
@@ -56,33 +56,33 @@ namespace Autodesk.Revit.Geometry {
             object[] args = new object[2] {
                     left,
                     right};
-            if ((__vstaCacheop_Multiply14 == null)) {
+            if ((multiplyMethod == null)) {
                 if ((remoteType == null)) {
                     remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Transform));
                 }
                 // The parameter types are spelled out so reflection picks the two-Transform
                 // overload; passing only the name would be ambiguous if the host declared several
                 // op_Multiply overloads.
-                __vstaCacheop_Multiply14 = remoteType.GetMethod("op_Multiply", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[2] {
+                multiplyMethod = remoteType.GetMethod("op_Multiply", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[2] {
                             typeof(Transform),
                             typeof(Transform)}, null);
             }
             // Invoke wraps any exception thrown by the host in TargetInvocationException, so
             // callers catching host errors must unwrap InnerException.
-            return ((Transform)(((System.Reflection.MethodInfo)(__vstaCacheop_Multiply14)).Invoke(null, args)));
+            return ((Transform)(((System.Reflection.MethodInfo)(multiplyMethod)).Invoke(null, args)));
         }
         
         public static Transform get_Reflection(Plane plane) {
             object[] args = new object[1] {
                     plane};
-            if ((__vstaCacheget_Reflection19 == null)) {
+            if ((getReflectionMethod == null)) {
                 if ((remoteType == null)) {
                     remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Transform));
                 }
-                __vstaCacheget_Reflection19 = remoteType.GetMethod("get_Reflection", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[1] {
+                getReflectionMethod = remoteType.GetMethod("get_Reflection", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[1] {
                             typeof(Plane)}, null);
             }
-            return ((Transform)(((System.Reflection.MethodInfo)(__vstaCacheget_Reflection19)).Invoke(null, args)));
+            return ((Transform)(((System.Reflection.MethodInfo)(getReflectionMethod)).Invoke(null, args)));
         }
         
         public static Transform get_Rotation(XYZ origin, XYZ axis, double angle) {
@@ -92,29 +92,29 @@ namespace Autodesk.Revit.Geometry {
                     origin,
                     axis,
                     angle};
-            if ((__vstaCacheget_Rotation20 == null)) {
+            if ((getRotationMethod == null)) {
                 if ((remoteType == null)) {
                     remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Transform));
                 }
-                __vstaCacheget_Rotation20 = remoteType.GetMethod("get_Rotation", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[3] {
+                getRotationMethod = remoteType.GetMethod("get_Rotation", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[3] {
                             typeof(XYZ),
                             typeof(XYZ),
                             typeof(double)}, null);
             }
-            return ((Transform)(((System.Reflection.MethodInfo)(__vstaCacheget_Rotation20)).Invoke(null, args)));
+            return ((Transform)(((System.Reflection.MethodInfo)(getRotationMethod)).Invoke(null, args)));
         }
         
         public static Transform get_Translation(XYZ vec) {
             object[] args = new object[1] {
                     vec};
-            if ((__vstaCacheget_Translation21 == null)) {
+            if ((getTranslationMethod == null)) {
                 if ((remoteType == null)) {
                     remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Transform));
                 }
-                __vstaCacheget_Translation21 = remoteType.GetMethod("get_Translation", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[1] {
+                getTranslationMethod = remoteType.GetMethod("get_Translation", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[1] {
                             typeof(XYZ)}, null);
             }
-            return ((Transform)(((System.Reflection.MethodInfo)(__vstaCacheget_Translation21)).Invoke(null, args)));
+            return ((Transform)(((System.Reflection.MethodInfo)(getTranslationMethod)).Invoke(null, args)));
         }
     }
     

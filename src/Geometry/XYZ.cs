@@ -10,27 +10,27 @@ namespace Autodesk.Revit.Geometry {
         /// One cache slot per forwarded member, filled on first use and kept for the life of the
         /// AppDomain; a null slot means "not yet looked up".
         /// </summary>
-        private static System.Reflection.MemberInfo __vstaCacheBasisZ4;
+        private static System.Reflection.MemberInfo basisZProperty;
         
-        private static System.Reflection.MemberInfo __vstaCacheBasisY5;
+        private static System.Reflection.MemberInfo basisYProperty;
         
-        private static System.Reflection.MemberInfo __vstaCacheBasisX6;
+        private static System.Reflection.MemberInfo basisXProperty;
         
-        private static System.Reflection.MemberInfo __vstaCacheZero7;
+        private static System.Reflection.MemberInfo zeroProperty;
         
-        private static System.Reflection.MemberInfo __vstaCacheop_Addition12;
+        private static System.Reflection.MemberInfo additionMethod;
         
-        private static System.Reflection.MemberInfo __vstaCacheop_UnaryNegation13;
+        private static System.Reflection.MemberInfo unaryNegationMethod;
         
-        private static System.Reflection.MemberInfo __vstaCacheop_Subtraction14;
+        private static System.Reflection.MemberInfo subtractionMethod;
         
-        private static System.Reflection.MemberInfo __vstaCacheop_Multiply15;
+        private static System.Reflection.MemberInfo multiplyXYZByDoubleMethod;
         
-        private static System.Reflection.MemberInfo __vstaCacheop_Multiply16;
+        private static System.Reflection.MemberInfo multiplyDoubleByXYZMethod;
         
-        private static System.Reflection.MemberInfo __vstaCacheop_Division17;
+        private static System.Reflection.MemberInfo divisionMethod;
         
-        private static System.Reflection.MemberInfo __vstaCacheget_Basis30;
+        private static System.Reflection.MemberInfo getBasisMethod;
         
         /// <summary>
         /// Host type resolved once and shared by every member below, whichever is called first.
@@ -46,18 +46,18 @@ namespace Autodesk.Revit.Geometry {
                 object[] args = new object[0];
                 // Lookup and caching are not locked, so two threads can both resolve the member;
                 // each writes an equal value, so the race only repeats work.
-                if ((__vstaCacheBasisZ4 == null)) {
+                if ((basisZProperty == null)) {
                     if ((remoteType == null)) {
                         remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
                     }
                     // GetProperty with XYZ as return type and no index types picks the non-indexed
                     // static property; the static flag matters because the target argument below
                     // is null.
-                    __vstaCacheBasisZ4 = remoteType.GetProperty("BasisZ", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty)), null, typeof(Autodesk.Revit.Geometry.XYZ), new System.Type[0], null);
+                    basisZProperty = remoteType.GetProperty("BasisZ", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty)), null, typeof(Autodesk.Revit.Geometry.XYZ), new System.Type[0], null);
                 }
                 // A null target is required for a static property; the host's result comes back
                 // cast to this proxy type.
-                return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(__vstaCacheBasisZ4)).GetValue(null, args)));
+                return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(basisZProperty)).GetValue(null, args)));
             }
         }
         
@@ -67,13 +67,13 @@ namespace Autodesk.Revit.Geometry {
         public static XYZ BasisY {
             get {
                 object[] args = new object[0];
-                if ((__vstaCacheBasisY5 == null)) {
+                if ((basisYProperty == null)) {
                     if ((remoteType == null)) {
                         remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
                     }
-                    __vstaCacheBasisY5 = remoteType.GetProperty("BasisY", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty)), null, typeof(Autodesk.Revit.Geometry.XYZ), new System.Type[0], null);
+                    basisYProperty = remoteType.GetProperty("BasisY", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty)), null, typeof(Autodesk.Revit.Geometry.XYZ), new System.Type[0], null);
                 }
-                return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(__vstaCacheBasisY5)).GetValue(null, args)));
+                return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(basisYProperty)).GetValue(null, args)));
             }
         }
         
@@ -83,13 +83,13 @@ namespace Autodesk.Revit.Geometry {
         public static XYZ BasisX {
             get {
                 object[] args = new object[0];
-                if ((__vstaCacheBasisX6 == null)) {
+                if ((basisXProperty == null)) {
                     if ((remoteType == null)) {
                         remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
                     }
-                    __vstaCacheBasisX6 = remoteType.GetProperty("BasisX", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty)), null, typeof(Autodesk.Revit.Geometry.XYZ), new System.Type[0], null);
+                    basisXProperty = remoteType.GetProperty("BasisX", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty)), null, typeof(Autodesk.Revit.Geometry.XYZ), new System.Type[0], null);
                 }
-                return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(__vstaCacheBasisX6)).GetValue(null, args)));
+                return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(basisXProperty)).GetValue(null, args)));
             }
         }
         
@@ -101,13 +101,13 @@ namespace Autodesk.Revit.Geometry {
             // reusing the cache after that.
             get {
                 object[] args = new object[0];
-                if ((__vstaCacheZero7 == null)) {
+                if ((zeroProperty == null)) {
                     if ((remoteType == null)) {
                         remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
                     }
-                    __vstaCacheZero7 = remoteType.GetProperty("Zero", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty)), null, typeof(Autodesk.Revit.Geometry.XYZ), new System.Type[0], null);
+                    zeroProperty = remoteType.GetProperty("Zero", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.GetProperty)), null, typeof(Autodesk.Revit.Geometry.XYZ), new System.Type[0], null);
                 }
-                return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(__vstaCacheZero7)).GetValue(null, args)));
+                return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.PropertyInfo)(zeroProperty)).GetValue(null, args)));
             }
         }
         
@@ -120,19 +120,19 @@ namespace Autodesk.Revit.Geometry {
             object[] args = new object[] {
                     left,
                     right};
-            if ((__vstaCacheop_Addition12 == null)) {
+            if ((additionMethod == null)) {
                 if ((remoteType == null)) {
                     remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
                 }
                 // An exact parameter type list is needed so the overload lookup cannot bind to
                 // another op_Addition on the host type.
-                __vstaCacheop_Addition12 = remoteType.GetMethod("op_Addition", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                additionMethod = remoteType.GetMethod("op_Addition", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(Autodesk.Revit.Geometry.XYZ),
                             typeof(Autodesk.Revit.Geometry.XYZ)}, null);
             }
             // Exceptions thrown by the host operator reach the caller wrapped in a
             // TargetInvocationException.
-            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Addition12)).Invoke(null, args)));
+            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(additionMethod)).Invoke(null, args)));
         }
         
         /// <summary>
@@ -141,16 +141,16 @@ namespace Autodesk.Revit.Geometry {
         public static XYZ op_UnaryNegation(XYZ source) {
             object[] args = new object[] {
                     source};
-            if ((__vstaCacheop_UnaryNegation13 == null)) {
+            if ((unaryNegationMethod == null)) {
                 if ((remoteType == null)) {
                     remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
                 }
                 // The single-parameter signature keeps this lookup distinct from op_Subtraction,
                 // which has two parameters.
-                __vstaCacheop_UnaryNegation13 = remoteType.GetMethod("op_UnaryNegation", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                unaryNegationMethod = remoteType.GetMethod("op_UnaryNegation", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(Autodesk.Revit.Geometry.XYZ)}, null);
             }
-            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_UnaryNegation13)).Invoke(null, args)));
+            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(unaryNegationMethod)).Invoke(null, args)));
         }
         
         /// <summary>
@@ -160,17 +160,17 @@ namespace Autodesk.Revit.Geometry {
             object[] args = new object[] {
                     left,
                     right};
-            if ((__vstaCacheop_Subtraction14 == null)) {
+            if ((subtractionMethod == null)) {
                 if ((remoteType == null)) {
                     remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
                 }
                 // Order is significant: the host computes left minus right, so swapping the array
                 // entries flips the sign of the result.
-                __vstaCacheop_Subtraction14 = remoteType.GetMethod("op_Subtraction", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                subtractionMethod = remoteType.GetMethod("op_Subtraction", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(Autodesk.Revit.Geometry.XYZ),
                             typeof(Autodesk.Revit.Geometry.XYZ)}, null);
             }
-            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Subtraction14)).Invoke(null, args)));
+            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(subtractionMethod)).Invoke(null, args)));
         }
         
         /// <summary>
@@ -182,17 +182,17 @@ namespace Autodesk.Revit.Geometry {
             object[] args = new object[] {
                     left,
                     value};
-            if ((__vstaCacheop_Multiply15 == null)) {
+            if ((multiplyXYZByDoubleMethod == null)) {
                 if ((remoteType == null)) {
                     remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
                 }
                 // Two op_Multiply overloads exist, and each keeps its own cache slot; parameter
                 // order (XYZ, double) selects this one.
-                __vstaCacheop_Multiply15 = remoteType.GetMethod("op_Multiply", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                multiplyXYZByDoubleMethod = remoteType.GetMethod("op_Multiply", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(Autodesk.Revit.Geometry.XYZ),
                             typeof(double)}, null);
             }
-            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Multiply15)).Invoke(null, args)));
+            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(multiplyXYZByDoubleMethod)).Invoke(null, args)));
         }
         
         /// <summary>
@@ -204,15 +204,15 @@ namespace Autodesk.Revit.Geometry {
                     right};
             // This slot is separate from the vector-times-scalar cache, and parameter order
             // (double, XYZ) selects the host overload.
-            if ((__vstaCacheop_Multiply16 == null)) {
+            if ((multiplyDoubleByXYZMethod == null)) {
                 if ((remoteType == null)) {
                     remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
                 }
-                __vstaCacheop_Multiply16 = remoteType.GetMethod("op_Multiply", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                multiplyDoubleByXYZMethod = remoteType.GetMethod("op_Multiply", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(double),
                             typeof(Autodesk.Revit.Geometry.XYZ)}, null);
             }
-            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Multiply16)).Invoke(null, args)));
+            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(multiplyDoubleByXYZMethod)).Invoke(null, args)));
         }
         
         /// <summary>
@@ -224,17 +224,17 @@ namespace Autodesk.Revit.Geometry {
             object[] args = new object[] {
                     left,
                     value};
-            if ((__vstaCacheop_Division17 == null)) {
+            if ((divisionMethod == null)) {
                 if ((remoteType == null)) {
                     remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
                 }
                 // Only vector divided by scalar is forwarded; no scalar-by-vector overload is
                 // looked up.
-                __vstaCacheop_Division17 = remoteType.GetMethod("op_Division", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                divisionMethod = remoteType.GetMethod("op_Division", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(Autodesk.Revit.Geometry.XYZ),
                             typeof(double)}, null);
             }
-            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheop_Division17)).Invoke(null, args)));
+            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(divisionMethod)).Invoke(null, args)));
         }
         
         /// <summary>
@@ -245,16 +245,16 @@ namespace Autodesk.Revit.Geometry {
             // happens in the host method.
             object[] args = new object[] {
                     idx};
-            if ((__vstaCacheget_Basis30 == null)) {
+            if ((getBasisMethod == null)) {
                 if ((remoteType == null)) {
                     remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(Autodesk.Revit.Geometry.XYZ));
                 }
                 // get_Basis is looked up as an ordinary static method taking an int, not as an
                 // indexed property.
-                __vstaCacheget_Basis30 = remoteType.GetMethod("get_Basis", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                getBasisMethod = remoteType.GetMethod("get_Basis", (System.Reflection.BindingFlags.Public | (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(int)}, null);
             }
-            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(__vstaCacheget_Basis30)).Invoke(null, args)));
+            return ((Autodesk.Revit.Geometry.XYZ)(((System.Reflection.MethodInfo)(getBasisMethod)).Invoke(null, args)));
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Autodesk.Revit.Symbols
     [HostType("RevitAPI, Autodesk.Revit.Symbols.RebarShape")]
     public abstract class RebarShape : Symbol
     {
-        private static MemberInfo __vstaCacheGetAllRebarShapeParameters7;
+        private static MemberInfo getAllRebarShapeParametersMethod;
         private static Type remoteType;
         /// <summary>
         /// Forwards the static call to the host through reflection, and caches the MethodInfo after
@@ -19,7 +19,7 @@ namespace Autodesk.Revit.Symbols
         public static DefinitionsBase GetAllRebarShapeParameters(Document doc)
         {
             object[] args = new object [] { doc };
-            if (__vstaCacheGetAllRebarShapeParameters7 == null)
+            if (getAllRebarShapeParametersMethod == null)
             {
                 if (remoteType == null)
                 {
@@ -27,10 +27,10 @@ namespace Autodesk.Revit.Symbols
                     remoteType = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper.ProxyHelper.hostTypeProvider.GetHostType(typeof(RebarShape));
                 }
                 // Passing only Document selects the one-argument overload.
-                __vstaCacheGetAllRebarShapeParameters7 = 
+                getAllRebarShapeParametersMethod = 
                     remoteType.GetMethod("GetAllRebarShapeParameters", BindingFlags.InvokeMethod | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(Autodesk.Revit.Document)}, null);
             }
-            return (Autodesk.Revit.Parameters.DefinitionsBase)((System.Reflection.MethodInfo)__vstaCacheGetAllRebarShapeParameters7).Invoke(null, args);
+            return (Autodesk.Revit.Parameters.DefinitionsBase)((System.Reflection.MethodInfo)getAllRebarShapeParametersMethod).Invoke(null, args);
         }
 
         protected RebarShape()
